@@ -633,5 +633,103 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// <summary>自動アップロード起動オプション</summary>
         public const string auto_u_Param = "/ui";
 
+        /// <summary>支出入力画面のメッセージ位置番号(CtlExpenditureのメソッド番号)</summary>
+        public enum LineNo
+        {
+            CTLEXPENDITURE_BTNCANCEL_CLICK = 8,
+            CTLEXPENDITURE_BTNHKCOPY_CLICK = 9,
+            CTLEXPENDITURE_BTNUCHIWAKE_CLICK = 10,
+            CTLEXPENDITURE_BTNCLEAR_CLICK = 11,
+            CTLEXPENDITURE_GRGOUKEI_ROWCOLIN = 17,
+            CTLEXPENDITURE_GRMSETHIMOKUCD = 18,
+            CTLEXPENDITURE_GRMEISAI_ROWCOL = 21,
+            CTLEXPENDITURE_CTLEXP_KEYDOWN = 44,
+            CTLEXPENDITURE_MEISAIDEL = 45,
+            CTLEXPENDITURE_CELCOPY = 46,
+            CTLEXPENDITURE_LINE_ROWCOL = 57,
+        }
+
+        /// <summary>支出入力画面のメッセージ位置番号(読取り関係)</summary>
+        public enum methodID
+        {
+            OCRAPERR = 53,
+            OCRRES = 54,
+            DISPOCR = 61,
+            SETSHIHARAILIST = 62,
+            DTHIKIOTOSHI_LEAVE = 64,
+            RECEIPTREADAUTOCUT1ST = 73,
+            RECEIPTREADDIGICAME = 75,
+        }
+
+        /// <summary>支出入力画面の編集状態(0:なし 1:レシート 2:手入力 3:修正)</summary>
+        public enum GamenMode
+        {
+            EDIT = 3,
+        }
+
+        /// <summary>明細行の編集状態</summary>
+        public enum editStatus
+        {
+            ADDNEW = 1,
+            DELETE = 3,
+        }
+
+        /// <summary>費目コード</summary>
+        public enum Himoku
+        {
+            MISETEI = 999,
+        }
+
+        /// <summary>OCR読取りアプリの終了コード</summary>
+        public enum OCRAppError
+        {
+            PARAMERROR = -1,
+        }
+
+        /// <summary>支出の編集状態</summary>
+        public static class edit
+        {
+            public const int NEW = 1;
+            public const int NEWWITH = 2;
+        }
+
+        /// <summary>行の追加・更新・削除フラグ(HensyuFlg)</summary>
+        public static class addUpdFlg
+        {
+            public const int COMMON = 0;
+            public const int ADD = 1;
+            public const int UPD = 2;
+            public const int DEL = 3;
+        }
+
+        /// <summary>支出区分(1:レシート 2:手入力 3:定期出金)</summary>
+        public static class kubun
+        {
+            public const int RECEIPT = 1;
+            public const int MANUAL = 2;
+            public const int TEIKI = 3;
+        }
+
+        /// <summary>支払区分(1:現金 2:銀行口座 3:クレジットカード 4:電子マネー 5:ポイントカード)</summary>
+        public static class shiharaiKubun
+        {
+            public const int CASH = 1;
+            public const int BK = 2;
+            public const int CR = 3;
+            public const int EM = 4;
+            public const int PT = 5;
+            public const int genkin = 1;
+            public const int bank = 2;
+            public const int creditcard = 3;
+            public const int emoney = 4;
+            public const int pointcard = 5;
+        }
+
+        /// <summary>有効/無効</summary>
+        public static class isValid
+        {
+            public const int VALID = 1;
+        }
+
     }
 }

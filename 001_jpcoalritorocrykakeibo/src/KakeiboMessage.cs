@@ -280,6 +280,14 @@ namespace jp.co.alritor.ocr.ykakeibo
 		}
 
 		/// <summary>
+		/// Sequence number 1 form of the overload above.
+		/// </summary>
+		public clsKakeiboMsg getMessage(KakeiboConst.messageID id, KakeiboConst.classID classId, int methodNo)
+		{
+			return getMessage(id, classId, methodNo, 1);
+		}
+
+		/// <summary>
 		/// Same as the overload above, but passes an owner window to MsgBox.Show, so the dialog is
 		/// tied to that window.
 		/// </summary>

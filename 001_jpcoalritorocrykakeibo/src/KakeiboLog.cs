@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+
+namespace jp.co.alritor.ocr.ykakeibo
+{
+    /// <summary>
+    /// ログ出力
+    /// マイドキュメント\AlriTor\やさしく家計簿3\ykakeibo.log に追記する。
+    /// catch節やKakeiboExceptionから呼ばれるため、例外は外に出さない。
+    /// </summary>
+    public static class KakeiboLog
+    {
+        /// <summary>ログファイル名</summary>
+        public const string logFileName = "ykakeibo.log";
+
+        private static readonly object lockObj = new object();
+
+        /// <summary>
+        /// ログファイルのパス
+        /// </summary>
+        public static string LogFilePath
+        {
+            get
+            {
+                return Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
+                    KakeiboConst.rootFolderBase), logFileName);
+            }
+        }
+
+        /// <summary>
+        /// ログを1件追記する
+        /// </summary>
+        public static void WriteLog(string text, KakeiboConst.messageType type, KakeiboConst.messageCategory category,
+            KakeiboConst.messageID id, byte[] binData = null)
+        {
+            try
+            {
+                lock (lockObj)
+                {
+                    string path = LogFilePath;
+                    Directory.CreateDirectory(Path.GetDirectoryName(path));
+                    string entry = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "\t" + type + "\t" + category
+                        + "\t" + id + "(" + (int)id + ")\t" + text + "\r\n";
+                    if (binData != null)
+                    {
+                        entry += Convert.ToBase64String(binData) + "\r\n";
+                    }
+                    File.AppendAllText(path, entry, System.Text.Encoding.UTF8);
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+}
