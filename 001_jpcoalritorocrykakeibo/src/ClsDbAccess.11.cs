@@ -66,7 +66,7 @@
                  }
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
-                                 KakeiboConst.classID.CLSDBACCESS, (int)KakeiboConst.clsDBAccessCode.UPDATEPOINTCARD, 2);
+                                 KakeiboConst.classID.CLSDBACCESS, (int)MethordNo4.UpdatePointCard, 2);
                  throw new KakeiboException(oleEx, kakeiboMsg);
              }
              catch (Exception ex)
@@ -74,7 +74,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.UPDATEPOINTCARD, 1);
+                                 (int)MethordNo4.UpdatePointCard, 1);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -107,7 +107,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.UPDATEPOINTCARD, 3);
+                                 (int)MethordNo4.UpdatePointCard, 3);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -158,7 +158,7 @@
                  }
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
-                                 KakeiboConst.classID.CLSDBACCESS, (int)KakeiboConst.clsDBAccessCode.INSERTPOINTCARD, 2);
+                                 KakeiboConst.classID.CLSDBACCESS, (int)MethordNo4.InsertPointCard, 2);
                  throw new KakeiboException(oleEx, kakeiboMsg);
              }
              catch (Exception ex)
@@ -166,7 +166,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.INSERTPOINTCARD, 1);
+                                 (int)MethordNo4.InsertPointCard, 1);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -209,7 +209,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.DELETEPOINTCARD, 1);
+                                 (int)MethordNo4.DeletePointCard, 1);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -239,7 +239,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.DELETEPOINTCARD, 2);
+                                 (int)MethordNo4.DeletePointCard, 2);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -276,7 +276,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.SELECTSISYUTSUYOTEI, 1);
+                                 (int)MethordNo4.SelectSisyutsuYotei, 1);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -513,7 +513,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.UPDATESISYUTSUYOTEI, 1);
+                                 (int)MethordNo4.UpdateSisyutsuYotei, 1);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -553,7 +553,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.SELECTSISYUTSUYOTEI, 2);
+                                 (int)MethordNo4.SelectSisyutsuYotei, 2);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -616,11 +616,11 @@
                      sisyutsuRow.SisyutsuHikiotoshiKubun = 0;
                      sisyutsuRow.SisyutsuEMoneyID = 0;
                      sisyutsuRow.SisyutsuPointCardID = 0;
-                     if (sisyutsuRow.SisyutsuShiharaiKubun == (int)EnmShiharaiKubun.Bank)
+                     if (sisyutsuRow.SisyutsuShiharaiKubun == (int)ShiharaiKubun.Bank)
                      {
                          sisyutsuRow.SisyutsuBankID = row.SisyutsuYoteiBankID;
                      }
-                     else if (sisyutsuRow.SisyutsuShiharaiKubun == (int)EnmShiharaiKubun.Credit)
+                     else if (sisyutsuRow.SisyutsuShiharaiKubun == (int)ShiharaiKubun.CreditCard)
                      {
                          sisyutsuRow.SisyutsuCreditID = row.SisyutsuYoteiCreditID;
                          // For card payments, the debit date comes from the spending date and the
@@ -629,11 +629,11 @@
                          sisyutsuRow.SisyutsuShiharaiBi = getHikiotoshiBi(sisyutsuRow.SisyutsuBi, sisyutsuRow.SisyutsuCreditID);
                          sisyutsuRow.SisyutsuHikiotoshiKubun = 0;
                      }
-                     else if (sisyutsuRow.SisyutsuShiharaiKubun == (int)EnmShiharaiKubun.EMoney)
+                     else if (sisyutsuRow.SisyutsuShiharaiKubun == (int)ShiharaiKubun.ElectronicMoney)
                      {
                          sisyutsuRow.SisyutsuEMoneyID = row.SisyutsuYoteiEMoneyID;
                      }
-                     else if (sisyutsuRow.SisyutsuShiharaiKubun == (int)EnmShiharaiKubun.PointCard)
+                     else if (sisyutsuRow.SisyutsuShiharaiKubun == (int)ShiharaiKubun.PointCard)
                      {
                          sisyutsuRow.SisyutsuPointCardID = row.SisyutsuYoteiPointCardID;
                      }
@@ -691,7 +691,7 @@
                      // 出金先金額も減額する
                      switch (sisyutsuYoteiRow.SisyutsuYoteiShiharaiKubun)
                      {
-                         case (int)EnmShiharaiKubun.Bank:
+                         case (int)ShiharaiKubun.Bank:
                              { // 銀行
                                  KakeiboDataSet.M_BankRow mBankRow = SelectBank(sisyutsuRow.SisyutsuBankID);
                                  // The balance is reduced with no lower limit, so it can go below
@@ -700,14 +700,14 @@
                                  UpdateBank(sisyutsuRow.SisyutsuBankID, mBankRow);
                              }
                              break;
-                         case (int)EnmShiharaiKubun.EMoney:
+                         case (int)ShiharaiKubun.ElectronicMoney:
                              { // 電子マネー
                                  KakeiboDataSet.M_ElectronicMoneyRow mElectronicMoneyRow = SelectElectronicMoney(sisyutsuRow.SisyutsuEMoneyID);
                                  mElectronicMoneyRow.ElectronicMoneyAmount -= sisyutsuRow.SisyutsuGokei;
                                  UpdateElectronicMoney(sisyutsuRow.SisyutsuEMoneyID, mElectronicMoneyRow);
                              }
                              break;
-                         case (int)EnmShiharaiKubun.PointCard:
+                         case (int)ShiharaiKubun.PointCard:
                              { // ポイントカード
                                  KakeiboDataSet.M_PointCardRow mPointCardRow = SelectPointCard(sisyutsuRow.SisyutsuPointCardID);
                                  // Points are reduced by the full spending amount. For example,
@@ -718,8 +718,8 @@
                              break;
                          // Cash and card payments change no balance here. A card charge is taken
                          // from its bank later by UpdateBankToSisyutsuCredit.
-                         case (int)EnmShiharaiKubun.Cash:           // 現金から出金する場合は、残高履歴情報テーブルを生成しない。
-                         case (int)EnmShiharaiKubun.Credit:         // クレジットカードから出金する場合は、残高履歴情報テーブルを生成しない。
+                         case (int)ShiharaiKubun.Money:           // 現金から出金する場合は、残高履歴情報テーブルを生成しない。
+                         case (int)ShiharaiKubun.CreditCard:         // クレジットカードから出金する場合は、残高履歴情報テーブルを生成しない。
                              break;
                      }
                  }
@@ -747,7 +747,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.INSERTSISYUTSUOFSISYUTSUYOTEI, 1);
+                                 (int)MethordNo4.InsertSisyutsuOfSisyutsuYotei, 1);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -827,7 +827,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.UPDATEBANKTOSISYUTSUCREDIT, 1);
+                                 (int)MethordNo4.UpdateBankToSisyutsuCredit, 1);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
          }       
@@ -861,7 +861,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.SELECTBANK, 1);
+                                 (int)MethordNo3.SelectBank, 1);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -898,7 +898,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.SELECTBANK, 2);
+                                 (int)MethordNo3.SelectBank, 2);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -936,7 +936,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.SELECTBANK, 3);
+                                 (int)MethordNo3.SelectBank, 3);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -954,7 +954,7 @@
              string sql;
              // The payment type is written into the SQL as its integer value. Only spending rows
              // paid by bank and not deleted count as use.
-             sql = "SELECT SisyutsuID FROM T_Sisyutsu WHERE (SisyutsuShiharaiKubun = " + Convert.ToString((int)EnmShiharaiKubun.Bank) + ") AND (SisyutsuBankID = @BankID) AND (SisyutsuSakujobi IS NULL);";
+             sql = "SELECT SisyutsuID FROM T_Sisyutsu WHERE (SisyutsuShiharaiKubun = " + Convert.ToString((int)ShiharaiKubun.Bank) + ") AND (SisyutsuBankID = @BankID) AND (SisyutsuSakujobi IS NULL);";
 
              KakeiboDataSet ds = new KakeiboDataSet();
              try
@@ -976,7 +976,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.SELECTBANK, 4);
+                                 (int)MethordNo3.SelectBank, 4);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -1015,7 +1015,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.SELECTBANK, 5);
+                                 (int)MethordNo3.SelectBank, 5);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 
@@ -1032,7 +1032,7 @@
              string sql;
              // A regular withdrawal with no end date (TeikisisyutsuTo IS NULL) is still running
              // and counts as using the bank.
-             sql = "SELECT TeikisisyutsuID FROM M_TeikiSisyutsu WHERE (TeikisisyutsuShiharaiKubun = " + Convert.ToString((int)EnmShiharaiKubun.Bank) + ") AND (TeikisisyutsuBankID = @BankID) AND (TeikisisyutsuTo IS NULL);";
+             sql = "SELECT TeikisisyutsuID FROM M_TeikiSisyutsu WHERE (TeikisisyutsuShiharaiKubun = " + Convert.ToString((int)ShiharaiKubun.Bank) + ") AND (TeikisisyutsuBankID = @BankID) AND (TeikisisyutsuTo IS NULL);";
 
              KakeiboDataSet ds = new KakeiboDataSet();
              try
@@ -1054,7 +1054,7 @@
                  clsKakeiboMsg kakeiboMsg = Program.kakeiboMessages.getMessage(
                                  KakeiboConst.messageID.DBACCESSERROR,
                                  KakeiboConst.classID.CLSDBACCESS,
-                                 (int)KakeiboConst.clsDBAccessCode.SELECTBANK, 6);
+                                 (int)MethordNo3.SelectBank, 6);
                  throw new KakeiboException(ex, kakeiboMsg);
              }
 

@@ -25,7 +25,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             string sql =
                   "SELECT SisyutsuYoteiID "
                 + "FROM T_SisyutsuYotei "
-                + "WHERE (SisyutsuYoteiShiharaiKubun = " + Convert.ToString((int)KakeiboConst.ShiharaiKubun.KOUZA_HIKIOTOSHI) + ") "
+                + "WHERE (SisyutsuYoteiShiharaiKubun = " + Convert.ToString((int)ShiharaiKubun.Bank) + ") "
                 + "AND (SisyutsuYoteiSakujoBi IS NULL) "
                 + "AND (SisyutsuYoteiBankID = @BankID);";
 
@@ -68,7 +68,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             string sql =
                   "SELECT SyunyuID "
                 + "FROM T_Syunyu "
-                + "WHERE (SyunyuNyukin = " + Convert.ToString((int)KakeiboConst.Nyukin.KOUZA_NYUKIN) + ") "
+                + "WHERE (SyunyuNyukin = " + Convert.ToString((int)Nyukin.Bank) + ") "
                 + "AND (SyunyuSakujobi IS NULL) "
                 + "AND (SyunyuBankID = @BankID);";
 
@@ -462,7 +462,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             string sql =
                   "SELECT SisyutsuID "
                 + "FROM T_Sisyutsu "
-                + "WHERE (SisyutsuShiharaiKubun = " + Convert.ToString((int)KakeiboConst.ShiharaiKubun.CARD_SHIHARAI) + ") "
+                + "WHERE (SisyutsuShiharaiKubun = " + Convert.ToString((int)ShiharaiKubun.CreditCard) + ") "
                 + "AND (SisyutsuCreditID = @CreditID) "
                 + "AND (SisyutsuSakujobi IS NULL);";
 
@@ -503,7 +503,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             string sql =
                   "SELECT TeikisisyutsuID "
                 + "FROM M_TeikiSisyutsu "
-                + "WHERE (TeikisisyutsuShiharaiKubun = " + Convert.ToString((int)KakeiboConst.ShiharaiKubun.CARD_SHIHARAI) + ") "
+                + "WHERE (TeikisisyutsuShiharaiKubun = " + Convert.ToString((int)ShiharaiKubun.CreditCard) + ") "
                 + "AND (TeikisisyutsuCreditID = @CreditID) "
                 + "AND (TeikisisyutsuTo IS NULL);";
 
@@ -543,7 +543,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             string sql =
                   "SELECT SisyutsuYoteiID "
                 + "FROM T_SisyutsuYotei "
-                + "WHERE (SisyutsuYoteiShiharaiKubun = " + Convert.ToString((int)KakeiboConst.ShiharaiKubun.CARD_SHIHARAI) + ") "
+                + "WHERE (SisyutsuYoteiShiharaiKubun = " + Convert.ToString((int)ShiharaiKubun.CreditCard) + ") "
                 + "AND (SisyutsuYoteiSakujoBi IS NULL) "
                 + "AND (SisyutsuYoteiCreditID = @CreditID);";
 
@@ -856,18 +856,18 @@ namespace jp.co.alritor.ocr.ykakeibo
             //月まで設定する
             int iWork = 0;
             string sWork;
-            // Maps the payment-month code to a month offset: TOTSUKI is one month later, FUTSUKI
-            // two months later and TOTO the same month. Any other code keeps iWork at 0, so it
-            // behaves like TOTO.
+            // Maps the payment-month code to a month offset: NextMonth is one month later,
+            // Next2Month two months later and ThisMonth the same month. Any other code keeps
+            // iWork at 0, so it behaves like ThisMonth.
             switch (shiharaiTsuki)
             {
-                case (int)KakeiboConst.TsukiKubun.SHARAI_TSUKI_KUBUN_TOTSUKI:
+                case (int)ShiharaiTsukiKubun2.NextMonth:
                     iWork = 1;
                     break;
-                case (int)KakeiboConst.TsukiKubun.SHARAI_TSUKI_KUBUN_FUTSUKI:
+                case (int)ShiharaiTsukiKubun2.Next2Month:
                     iWork = 2;
                     break;
-                case (int)KakeiboConst.TsukiKubun.SHARAI_TSUKI_KUBUN_TOTO:
+                case (int)ShiharaiTsukiKubun2.ThisMonth:
                     iWork = 0;
                     break;
             }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using jp.co.alritor.ocr.ykakeibo.KakeiboDataSetTableAdapters;
-using JRO;
 
 namespace jp.co.alritor.ocr.ykakeibo
 {

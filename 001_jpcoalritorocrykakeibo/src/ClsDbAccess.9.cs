@@ -6,7 +6,7 @@ namespace jp.co.alritor.ocr.ykakeibo
     /// <summary>
     /// Microsoft Access DataBaseアクセスクラス
     /// </summary>
-    public class ClsDbAccess : ClsDbAccessIF
+    public partial class ClsDbAccess : ClsDbAccessIF
     {
         /// <summary>
         /// 家計簿日別支出の抽出を行う

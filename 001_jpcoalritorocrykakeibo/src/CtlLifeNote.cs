@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using jp.co.alritor.ocr.ykakeibo.LifeNoteDataSetTableAdapters;
 
 namespace jp.co.alritor.ocr.ykakeibo

@@ -17,10 +17,8 @@ namespace jp.co.alritor.ocr.ykakeibo {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_KakeiboMeisaiRow : global::System.Data.DataRow {
             
-            private V_KakeiboMeisaiDataTable tableV_KakeiboMeisai;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string SisyutsuTenpoMei {

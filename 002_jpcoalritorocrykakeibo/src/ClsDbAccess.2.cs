@@ -9,7 +9,7 @@ namespace jp.co.alritor.ocr.ykakeibo
     /// message from Program.kakeiboMessages. Insert and update methods report a duplicate as false
     /// instead of throwing.
     /// </summary>
-    public class ClsDbAccess : ClsDbAccessIF
+    public partial class ClsDbAccess : ClsDbAccessIF
     {
         //==============================
         //M_Hinmei

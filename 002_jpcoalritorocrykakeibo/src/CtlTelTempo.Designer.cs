@@ -239,6 +239,19 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.dataGridTempo.TabIndex = 0;
             this.dataGridTempo.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridTempo_CellMouseDoubleClick);
             this.dataGridTempo.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridTempo_DataError);
+            this.dataGridTempo.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dataGridTempo_CellBeginEdit);
+            this.dataGridTempo.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridTempo_CellEnter);
+            this.dataGridTempo.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dataGridTempo_CellPainting);
+            this.dataGridTempo.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridTempo_CellValidated);
+            this.dataGridTempo.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dataGridTempo_CellValidating);
+            this.dataGridTempo.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridTempo_CellValueChanged);
+            this.dataGridTempo.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridTempo_ColumnHeaderMouseClick);
+            this.dataGridTempo.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataGridTempo_EditingControlShowing);
+            this.dataGridTempo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dataGridTempo_KeyPress);
+            this.dataGridTempo.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.dataGridTempo_PreviewKeyDown);
+            this.dataGridTempo.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dataGridTempo_RowsAdded);
+            this.dataGridTempo.Sorted += new System.EventHandler(this.dataGridTempo_Sorted);
+            this.dataGridTempo.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dataGridTempo_UserDeletingRow);
             // 
             // TenpoTel
             // 
@@ -485,6 +498,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.ibtnCancel.TabIndex = 15;
             this.ibtnCancel.TabStop = false;
             this.ibtnCancel.Click += new System.EventHandler(this.btnEdtCancel_Click);
+            this.ibtnCancel.EnabledChanged += new System.EventHandler(this.btnCancel_EnabledChanged);
             // 
             // ibtnModify
             // 

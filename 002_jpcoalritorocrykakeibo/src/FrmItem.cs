@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using SLogger;
-using TESTSLogger;
-using AlriTor.Lib.ImageReader.Log;
 
 using jp.co.alritor.ocr.ykakeibo.Properties;
-using WriteReadDatabase;
 using Pabo.Calendar;
 
 namespace jp.co.alritor.ocr.ykakeibo

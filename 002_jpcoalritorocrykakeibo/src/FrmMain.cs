@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using System.Configuration;
 using System.Runtime.InteropServices;
 using System.Security.Principal;
-using jp.co.alritor.form;
 
 namespace jp.co.alritor.ocr.ykakeibo
 {
@@ -222,6 +221,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 		private System.Windows.Forms.ToolStripMenuItem ToolStripMenuCoop;
 		private System.Windows.Forms.ToolStripMenuItem ToolStripMenuAddShop;
 		private System.Windows.Forms.ToolStripMenuItem ToolStripMenuSetting;
+		private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemRestore;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuHelp;
 		private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemHelpSearch;
 		private System.Windows.Forms.ToolStripMenuItem ToolStripMenuUrl1;
@@ -2515,6 +2515,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			this.ToolStripMenuCoop = new System.Windows.Forms.ToolStripMenuItem();
 			this.ToolStripMenuAddShop = new System.Windows.Forms.ToolStripMenuItem();
 			this.ToolStripMenuSetting = new System.Windows.Forms.ToolStripMenuItem();
+			this.ToolStripMenuItemRestore = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripMenuHelp = new System.Windows.Forms.ToolStripMenuItem();
 			this.ToolStripMenuItemHelpSearch = new System.Windows.Forms.ToolStripMenuItem();
 			this.ToolStripMenuUrl1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -2669,7 +2670,8 @@ namespace jp.co.alritor.ocr.ykakeibo
 			this.toolStripMenuTool.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 				this.ToolStripMenuCoop,
 				this.ToolStripMenuAddShop,
-				this.ToolStripMenuSetting});
+				this.ToolStripMenuSetting,
+				this.ToolStripMenuItemRestore});
 			this.toolStripMenuTool.Name = "toolStripMenuTool";
 			this.toolStripMenuTool.ShortcutKeyDisplayString = "(&T)";
 			this.toolStripMenuTool.Size = new System.Drawing.Size(66, 20);
@@ -2705,6 +2707,13 @@ namespace jp.co.alritor.ocr.ykakeibo
 			this.ToolStripMenuSetting.Tag = "iBtnToSetting";
 			this.ToolStripMenuSetting.Text = "設定(&O)";
 			this.ToolStripMenuSetting.Click += new System.EventHandler(this.ToolStripMenuToPage_Click);
+			// 
+			// ToolStripMenuItemRestore
+			// 
+			this.ToolStripMenuItemRestore.Name = "ToolStripMenuItemRestore";
+			this.ToolStripMenuItemRestore.Size = new System.Drawing.Size(180, 22);
+			this.ToolStripMenuItemRestore.Text = "修復(&R)";
+			this.ToolStripMenuItemRestore.Click += new System.EventHandler(this.ToolStripMenuItemRestore_Click);
 			// 
 			// toolStripMenuHelp
 			// 
