@@ -45,7 +45,6 @@ namespace jp.co.alritor.ocr.ykakeibo
         private string m_strInputSave = string.Empty;
         private string thisWeekOnly = "直近の１週間に入力された支出データを表示しています。";
         private string syuseiOnly = "修正対象のデータのみ表示しています。";
-        private Process m_AutoCut1Process = new Process();
         private Process m_Digicame1Process = new Process();
         #endregion
 

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
-using KakeiboDataSetTableAdapters;
 using System.Drawing;
 using C1.Win.C1FlexGrid;
 using System.Text.RegularExpressions;
 using System.Data;
-using jp.co.alritor.ocr.common;
 
 namespace jp.co.alritor.ocr.ykakeibo
 {

@@ -8,8 +8,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 
-using jp.co.alritor.ocr.ykakeibo.dac;
-using jp.co.alritor.tool;
 using C1.Win.C1FlexGrid;
 
 namespace jp.co.alritor.ocr.ykakeibo {

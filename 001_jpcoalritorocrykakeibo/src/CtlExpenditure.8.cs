@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System.IO;
 using C1.Win.C1FlexGrid;
 using jp.co.alritor.control.MdImgPanel;
-using jp.co.alritor.ocr.ykakeibo.KakeiboDataSetTableAdapters;
 
 namespace jp.co.alritor.ocr.ykakeibo
 {
@@ -18,49 +17,6 @@ namespace jp.co.alritor.ocr.ykakeibo
     public partial class CtlExpenditure : UserControl
     {
         
-        // ================
-        // プライベート定数
-        // ================
-
-        /// <summary>
-        /// 支払現金
-        /// </summary>
-		private const string c_KubunManey = "現金";
-
-        /// <summary>
-        /// 店舗電話番号サイズ
-        /// </summary>
-        private const int c_TenpoTelSize = 15;
-        
-        /// <summary>
-        /// 列名定数（品名）
-        /// </summary>
-        private const string c_grMeisai_Hinmei = "hinmei";
-
-        /// <summary>
-        /// 列名定数（価格）
-        /// </summary>
-        private const string c_grMeisai_Kakaku = "kakaku";
-        
-        /// <summary>
-        /// CSV 拡張子
-        /// </summary>
-        private const string c_CSV = ".csv";
-
-        /// <summary>
-        /// TIF 拡張子
-        /// </summary>
-        private const string c_TIF = ".tif";
-
-        /// <summary>
-        /// 改行文字
-        /// </summary>
-        private const string c_CRLF = "\r\n";
-
-        /// <summary>
-        /// 変換型（金額）
-        /// </summary>
-        private const string c_HensyuType = "n0";
 
 // ============
 // privateメソッド

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.ComponentModel;
 using System.Data;
 using C1.Win.C1FlexGrid;
+using jp.co.alritor.control.MdImgPanel;
 
 namespace jp.co.alritor.ocr.ykakeibo {
     /// <summary>
@@ -584,19 +585,19 @@ namespace jp.co.alritor.ocr.ykakeibo {
         /// <summary>
         /// PFUスレッドのステータスフラグ
         /// </summary>
-		private Boolean m_teldanexThreadFlg;
+		private Boolean m_pfuThreadFlg;
 
         #region 
 
         /// <summary>
         /// スレッドクラス
         /// </summary>
-		private System.Threading.Thread m_threadTELDANEX;
+		private System.Threading.Thread m_threadPFU;
 
         /// <summary>
         /// セマフォクラス
         /// </summary>
-		private System.Threading.Semaphore m_semaphoreTELDANEX;
+		private System.Threading.Semaphore m_semaphorePFU;
 
 
         #endregion

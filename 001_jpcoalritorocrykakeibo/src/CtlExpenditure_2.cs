@@ -10,8 +10,6 @@ using System.Diagnostics;
 using System.Globalization;
 using System.Threading;
 using C1.Win.C1FlexGrid;
-using CrystalDecisions.Shared; //ParameterFieldDefinitions
-using CrystalDecisions.CrystalReports.Engine; //ParameterField
 
 namespace jp.co.alritor.ocr.ykakeibo
 {
@@ -309,7 +307,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 this.btnReceiptAdd.Enabled = false;
                 this.btnReceipt.TabStop = false;
                 this.btnReceipt.Enabled = false;
-                ((FrmMain)this.ParentForm).enabelReadMenu(false);
+                ((FrmMain)this.ParentForm).enableReadMenu(false);
                 ((FrmMain)this.ParentForm).enabelReadAddMenu(false);
 
                 // During an edit, "add" is offered only for a new, unsaved entry that still has
@@ -343,7 +341,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     this.btnReceiptAdd.TabStop = true;
                     this.btnReceiptAdd.Enabled = true;
                     this.btnReceipt.Enabled = true;
-                    ((FrmMain)this.ParentForm).enabelReadMenu(true);
+                    ((FrmMain)this.ParentForm).enableReadMenu(true);
                     ((FrmMain)this.ParentForm).enabelReadAddMenu(true);
                 }
             }
@@ -372,7 +370,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     this.btnReceiptAdd.Enabled = false;
                     this.btnReceipt.TabStop = false;
                     this.btnReceipt.Enabled = false;
-                    ((FrmMain)this.ParentForm).enabelReadMenu(false);
+                    ((FrmMain)this.ParentForm).enableReadMenu(false);
                     ((FrmMain)this.ParentForm).enabelReadAddMenu(false);
                 }
                 else if (m_nFileNum == 0)
@@ -381,7 +379,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     this.btnReceiptAdd.Enabled = false;
                     this.btnReceipt.TabStop = (m_iSisyutsuID == 0) ? true : false;
                     this.btnReceipt.Enabled = (m_iSisyutsuID == 0) ? true : false;
-                    ((FrmMain)this.ParentForm).enabelReadMenu(true);
+                    ((FrmMain)this.ParentForm).enableReadMenu(true);
                     ((FrmMain)this.ParentForm).enabelReadAddMenu(false);
                 }
                 else
