@@ -1,0 +1,37 @@
+using System;
+using System.IO;
+using jp.co.alritor.ocr.ykakeibo;
+using Xunit;
+
+namespace Kakeibo.Tests
+{
+    public class MainWindowTests
+    {
+        [Fact]
+        public void OpensOnANewBookAndShowsEveryPage()
+        {
+            TestApp.Run(() =>
+            {
+                using (MainWindow w = new MainWindow())
+                {
+                    Assert.True(File.Exists(Path.Combine(w.BookFolder, "ykakeibo.mdb")), w.Dialogs.All);
+                    Assert.StartsWith("やさしく家計簿 v.3.0 - 家計簿名：simple", w.Form.Text);
+                    Assert.IsType<CtlHome>(w.Page);
+
+                    Type[] pages = { typeof(CtlExpenditure), typeof(CtlHome), typeof(CtlHousekeeping), null,
+                        typeof(CtlTelTempo), typeof(CtlSetting), typeof(CtlBudgeting) };
+                    for (int i = 0; i < pages.Length; i++)
+                    {
+                        if (pages[i] == null)
+                        {
+                            continue;   // cooperation starts an outside tool, no page
+                        }
+                        w.ShowPage(i);
+                        Assert.True(w.Page != null && w.Page.GetType() == pages[i], "page " + i + ": " + w.Dialogs.All);
+                    }
+                    Assert.True(w.Dialogs.Seen.Count == 0 && w.Dialogs.Errors.Count == 0, w.Dialogs.All);
+                }
+            });
+        }
+    }
+}
