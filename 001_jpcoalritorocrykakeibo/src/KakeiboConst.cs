@@ -683,7 +683,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// <summary>OCR読取りアプリの終了コード</summary>
         public enum OCRAppError
         {
-            PARAMERROR = -1,
+            PARAMERROR = 3,
         }
 
         /// <summary>支出の編集状態</summary>
