@@ -1846,6 +1846,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
                 this.columnTeikisisyutsuID.AutoIncrementStep = -1;
                 this.columnTeikisisyutsuID.AllowDBNull = false;
                 this.columnTeikisisyutsuID.Unique = true;
+                this.columnHensyuFlg.DefaultValue = ((int)(1));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9992,6 +9993,8 @@ namespace jp.co.alritor.ocr.ykakeibo {
                 this.columnSisyutsuYoteiID.AutoIncrementStep = -1;
                 this.columnSisyutsuYoteiID.AllowDBNull = false;
                 this.columnSisyutsuYoteiID.Unique = true;
+                this.columnSisyutsuYoteiKeijyoKubun.DefaultValue = ((byte)(0));
+                this.columnHensyuFlg.DefaultValue = ((int)(1));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

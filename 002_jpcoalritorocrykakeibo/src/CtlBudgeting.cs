@@ -139,7 +139,8 @@ namespace jp.co.alritor.ocr.ykakeibo
                 }
 
                 // 新しい行または修正されていない行は対象外
-                if (e.RowIndex == dataGridView1.NewRowIndex || !dataGridView1.IsCurrentRowDirty)
+                // (Mono never reports a dirty row: there, the cell being edited stands for it.)
+                if (e.RowIndex == dataGridView1.NewRowIndex || !(dataGridView1.IsCurrentRowDirty || dataGridView1.IsCurrentCellInEditMode))
                 {
                     return;
                 }
@@ -753,7 +754,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 }
 
                 // 新しい行も対象外
-                if (e.RowIndex == dataGridView1.NewRowIndex || !dataGridView1.IsCurrentRowDirty)
+                // (Mono never reports a dirty row, and raises this event for every value set, equal or
+                // not: there, only the edited cell's row counts, so the totals set below end here.)
+                if (e.RowIndex == dataGridView1.NewRowIndex || !(dataGridView1.IsCurrentRowDirty || dataGridView1.IsCurrentCellInEditMode && e.RowIndex == dataGridView1.CurrentCellAddress.Y))
                 {
                     return;
                 }

@@ -1543,16 +1543,17 @@ namespace jp.co.alritor.ocr.ykakeibo
                     // flags it Update, so the loop below sends it to UpdateTenpo keyed by its
                     // BeforeTel.
                     dataGridTempo.Enabled = true;
-                    dataGridTempo.Rows[m_dgvTempoRowPos].Cells["TenpoTel"].Value = this.txtEditTel.Text;
-                    dataGridTempo.Rows[m_dgvTempoRowPos].Cells["TenpoMei"].Value = this.txtEditTempo.Text;
-                    dataGridTempo.Rows[m_dgvTempoRowPos].Cells["HensyuFlg"].Value = ClsDbAccess.HensyuCode.Update;
 
                     //制約違反対策
                     try
                     {
-                        // Committing the edit pushes the new cell values into the bound table. A
-                        // ConstraintException at this point is reported as a duplicate phone
-                        // number, and focus goes back to the phone box with its text selected.
+                        // Writing the cells pushes the new values into the bound table, and the
+                        // commit ends the edit. A ConstraintException at either point is reported as a
+                        // duplicate phone number, and focus goes back to the phone box with its text
+                        // selected.
+                        dataGridTempo.Rows[m_dgvTempoRowPos].Cells["TenpoTel"].Value = this.txtEditTel.Text;
+                        dataGridTempo.Rows[m_dgvTempoRowPos].Cells["TenpoMei"].Value = this.txtEditTempo.Text;
+                        dataGridTempo.Rows[m_dgvTempoRowPos].Cells["HensyuFlg"].Value = ClsDbAccess.HensyuCode.Update;
                         bindingSourceTelTempo.EndEdit();
                     }
                     catch (ConstraintException)
