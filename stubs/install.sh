@@ -16,7 +16,8 @@
 #                       of the file system under MONO_IOMAP=all); needs root. Without it, PDF and
 #                       .ini file imports stop with the program's "PDF library missing" message.
 # It also makes the folders standing in for the scanner and the camera (scanner/, camera/ in the
-# install folder, used by OcrReader.exe) and a start script kakeibo.sh.
+# install folder, used by OcrReader.exe), the font aliases (stubs/fonts/fonts.conf) and a start
+# script kakeibo.sh.
 set -e
 
 repo=$(cd "$(dirname "$0")/.." && pwd)
@@ -33,6 +34,7 @@ mkdir -p "$inst"
 inst=$(cd "$inst" && pwd)
 cp -R "$build"/. "$inst"/
 mkdir -p "$inst/scanner" "$inst/camera"
+cp "$repo/stubs/fonts/fonts.conf" "$inst/fonts.conf"
 
 # one registry key: a folder (key names lower-cased) with values.xml
 xml() {
@@ -67,6 +69,7 @@ fi
     echo '# starts the household account book installed here (made by stubs/install.sh)'
     [ -n "$MONO_REGISTRY_PATH" ] && echo "export MONO_REGISTRY_PATH='$MONO_REGISTRY_PATH'"
     echo 'export MONO_IOMAP=all'
+    echo "export FONTCONFIG_FILE='$inst/fonts.conf'"
     echo "exec mono '$inst/Kakeibo.exe' \"\$@\""
 } > "$inst/kakeibo.sh"
 chmod +x "$inst/kakeibo.sh"
