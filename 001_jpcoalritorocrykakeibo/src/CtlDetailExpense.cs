@@ -794,7 +794,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.LblDate.ForeColor = System.Drawing.Color.White;
             this.LblDate.Location = new System.Drawing.Point(30, 5);
             this.LblDate.Name = "LblDate";
-            this.LblDate.Size = new System.Drawing.Size(272, 36);
+            this.LblDate.Size = new System.Drawing.Size(272, 37);
             this.LblDate.TabIndex = 1;
             this.LblDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 

@@ -10,6 +10,9 @@ namespace jp.co.alritor.ocr.ykakeibo
     /// Hosts the week view (日別, CtlDailyExpense) and the month list (明細, CtlDetailExpense) in two
     /// tabs. Both views read and move the one base date kept here, so switching tabs shows the period
     /// the other view was last moved to.
+    /// The tab pages get their sizes after they are added to TabMain (the designer's order): under
+    /// Mono a page sized before that keeps a small default size until the tab control's handle is
+    /// made, and the views' anchored grids, shrunk to nothing meanwhile, do not grow back in full.
     /// </remarks>
     public class CtlHousekeeping : UserControl
     {
@@ -90,10 +93,25 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.ctlDetail.Name = "ctlDetail";
             this.ctlDetail.TabIndex = 0;
             // 
+            // TabMain
+            // 
+            this.TabMain.Controls.Add(this.TabDaily);
+            this.TabMain.Controls.Add(this.TabDetail);
+            this.TabMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.TabMain.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.TabMain.Location = new System.Drawing.Point(0, 0);
+            this.TabMain.Name = "TabMain";
+            this.TabMain.SelectedIndex = 0;
+            this.TabMain.Size = new System.Drawing.Size(1018, 625);
+            this.TabMain.TabIndex = 0;
+            this.TabMain.SelectedIndexChanged += new System.EventHandler(this.TabMain_SelectedIndexChanged);
+            // 
             // TabDaily
             // 
             this.TabDaily.Controls.Add(this.ctlDaily);
+            this.TabDaily.Location = new System.Drawing.Point(4, 22);
             this.TabDaily.Name = "TabDaily";
+            this.TabDaily.Size = new System.Drawing.Size(1010, 599);
             this.TabDaily.TabIndex = 0;
             this.TabDaily.Text = "日別";
             this.TabDaily.UseVisualStyleBackColor = true;
@@ -101,21 +119,12 @@ namespace jp.co.alritor.ocr.ykakeibo
             // TabDetail
             // 
             this.TabDetail.Controls.Add(this.ctlDetail);
+            this.TabDetail.Location = new System.Drawing.Point(4, 22);
             this.TabDetail.Name = "TabDetail";
+            this.TabDetail.Size = new System.Drawing.Size(1010, 599);
             this.TabDetail.TabIndex = 1;
             this.TabDetail.Text = "明細";
             this.TabDetail.UseVisualStyleBackColor = true;
-            // 
-            // TabMain
-            // 
-            this.TabMain.Controls.Add(this.TabDaily);
-            this.TabMain.Controls.Add(this.TabDetail);
-            this.TabMain.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TabMain.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.TabMain.Name = "TabMain";
-            this.TabMain.SelectedIndex = 0;
-            this.TabMain.TabIndex = 0;
-            this.TabMain.SelectedIndexChanged += new System.EventHandler(this.TabMain_SelectedIndexChanged);
             // 
             // CtlHousekeeping
             // 

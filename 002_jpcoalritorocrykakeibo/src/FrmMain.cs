@@ -1073,6 +1073,20 @@ namespace jp.co.alritor.ocr.ykakeibo
 		/// <param name="shisyutuID">指示する支出ID</param>
 		public void startExpenditureFromDetailExpense(int shisyutuID)
 		{
+			try
+			{
+				// 家計簿画面を非表示にし、その上に指示された支出の支出画面を重ねる
+				this.PnlSub.Controls[0].Visible = false;
+				UserControl ctlExpenditure = new CtlExpenditure(shisyutuID);
+				this.PnlSub.Controls.Add(ctlExpenditure);
+				ctlExpenditure.Dock = DockStyle.Fill;
+			}
+			catch (Exception ex)
+			{
+				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.FRMMAIN,
+												(int)MethodNo.startExpenditureFromDetailExpense, 1);
+				throw new KakeiboException(ex, msg);
+			}
 		}
 
 		/// <summary>
@@ -1080,6 +1094,30 @@ namespace jp.co.alritor.ocr.ykakeibo
 		/// </summary>
 		public void endExpenditureFromDetailExpense()
 		{
+			try
+			{
+				// 編集状態であれば編集ガイドを表示
+				if (this.editting &&
+					Program.kakeiboMessages.getMessage(KakeiboConst.messageID.EDITTINGNOW, KakeiboConst.classID.FRMMAIN,
+						(int)MethodNo.endExpenditureFromDetailExpense, 2).selectedButton == DialogResult.No)
+				{
+					return;
+				}
+				this.clearEditting();
+
+				// 家計簿画面を再表示し、重ねた支出画面を取り除く
+				CtlHousekeeping ctlKakeibo = (CtlHousekeeping)this.PnlSub.Controls[0];
+				ctlKakeibo.ctlDetail.ReloadDataTree();
+				ctlKakeibo.ctlDaily.ReloadData();
+				ctlKakeibo.Visible = true;
+				this.PnlSub.Controls.RemoveAt(1);
+			}
+			catch (Exception ex)
+			{
+				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.SYSTEMERROR, KakeiboConst.classID.FRMMAIN,
+												(int)MethodNo.endExpenditureFromDetailExpense, 1);
+				throw new KakeiboException(ex, msg);
+			}
 		}
 
 		/// <summary>
