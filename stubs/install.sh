@@ -69,6 +69,7 @@ fi
     echo '# starts the household account book installed here (made by stubs/install.sh)'
     [ -n "$MONO_REGISTRY_PATH" ] && echo "export MONO_REGISTRY_PATH='$MONO_REGISTRY_PATH'"
     echo 'export MONO_IOMAP=all'
+    echo 'export LANG=ja_JP.UTF-8'
     echo "export FONTCONFIG_FILE='$inst/fonts.conf'"
     echo "exec mono '$inst/Kakeibo.exe' \"\$@\""
 } > "$inst/kakeibo.sh"
