@@ -213,6 +213,14 @@ namespace jp.co.alritor.ocr.ykakeibo
         {
             try
             {
+                // 手入力追加：日付・店舗・費目・合計を聞く（キャンセルなら何もしない）
+                FrmItem frmItem = new FrmItem((KakeiboDataSet)m_tenpo.DataSet);
+                if (frmItem.ShowDialog() != DialogResult.OK)
+                {
+                    frmItem.Dispose();
+                    return;
+                }
+
                 // レジ読み用ファイル生成
                 using (FileStream fsInputFlg = File.Create(m_InputFlgFile))
                 {
@@ -263,6 +271,13 @@ namespace jp.co.alritor.ocr.ykakeibo
                 fgMeisai.TabStop = true;
 
                 fgMeisai.Row = 0;
+
+                // 手入力追加の内容で始める
+                dtExpend.Value = frmItem.monCalendar.SelectionStart;
+                cmbTenpo.Text = frmItem.cmbTempo.Text;
+                cmbHimoku.Text = frmItem.cmbHimoku.Text;
+                txtGoukei.Text = frmItem.txtGoukei.Text;
+                frmItem.Dispose();
 
                 //ボタンを使用可に
                 SetEdtbtnEnable();

@@ -774,7 +774,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         lbTotal.Text = totalKakaku.ToString(c_HensyuType);
                     }
                     //  gridの削除 
-                    for (int idx = fgMeisai.Rows.Count; idx > (cntKakaku+2); idx--)
+                    for (int idx = fgMeisai.Rows.Count; idx > (grridx + 1); idx--)
                     {
                         fgMeisai.Rows.Remove(idx - 2);
                     }

@@ -30,7 +30,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.picReceiptImage = new jp.co.alritor.control.MdImgPanel.CtlMdImagePanel();
             this.panel3 = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
-            this.dtExpend = new System.Windows.Forms.DateTimePicker();
+            this.dtExpend = new TextDateTimePicker();
             this.label5 = new System.Windows.Forms.Label();
             this.textTime = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
@@ -473,7 +473,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.cmbShiharai.Size = new System.Drawing.Size(180, 23);
             this.cmbShiharai.TabIndex = 8;
             this.cmbShiharai.SelectedValueChanged += new System.EventHandler(this.cmbShiharai_SelectedValueChanged);
-            this.cmbShiharai.TextChanged += new System.EventHandler(this.Meisai_Changed);
+            this.cmbShiharai.SelectedIndexChanged += new System.EventHandler(this.Meisai_Changed);
             this.cmbShiharai.Enter += new System.EventHandler(this.ShiharaiEnter);
             this.cmbShiharai.Leave += new System.EventHandler(this.ShiharaiLeave);
             this.cmbShiharai.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.Meisai_PreviewKeyDown);
@@ -717,5 +717,28 @@ namespace jp.co.alritor.ocr.ykakeibo
         }
 
         #endregion
+
+        /// <summary>
+        /// 日付選択（dtExpend）。Text は .NET Framework の DateTimePicker と同じく DateTime.Parse で読む
+        /// （DispOCR の「日付 時間」、DateTime.Today.ToString()）。Mono の DateTimePicker は Text を表示書式でしか読まない。
+        /// </summary>
+        private class TextDateTimePicker : System.Windows.Forms.DateTimePicker
+        {
+            public override string Text
+            {
+                get { return base.Text; }
+                set
+                {
+                    if (string.IsNullOrEmpty(value))
+                    {
+                        base.Text = value;
+                    }
+                    else
+                    {
+                        Value = System.DateTime.Parse(value, System.Globalization.CultureInfo.CurrentCulture);
+                    }
+                }
+            }
+        }
     }
 }

@@ -653,6 +653,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.cmbHimoku.Size = new System.Drawing.Size(247, 36);
             this.cmbHimoku.TabIndex = 5;
             this.cmbHimoku.TextChanged += new System.EventHandler(this.cmbHimoku_TextChanged);
+            this.cmbHimoku.SelectedIndexChanged += new System.EventHandler(this.cmbHimoku_TextChanged);
             // 
             // label3
             // 

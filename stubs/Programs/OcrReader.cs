@@ -7,7 +7,8 @@
 //    program. Scanning copies every image there (by name order) and leaves the folder as it is;
 //  - an image is "read" by finding the text a reader would have read on it: the .txt file beside
 //    the image (same name, extension .txt), else the .txt beside an image with the same bytes in
-//    the scanner folder, the camera folder or the image's own folder. With no text, the receipt
+//    the scanner folder, the camera folder, the image's own folder or the folder last chosen
+//    with /filesplit. With no text, the receipt
 //    reads as empty (the user types it in);
 //  - the file the user would choose in an open-file dialog (/fileinput, /filesplit) is
 //    $KAKEIBO_OCR_INPUT_FILE when set, else the dialog is shown.
@@ -99,6 +100,9 @@ static class OcrReader
                     return CANCEL;
                 }
                 CopyToPool(new string[] { file }, pool, args[2]);
+                // the folder chosen is searched later for the text, when the pool copy is read
+                File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, chosenFolderFile),
+                    Path.GetDirectoryName(Path.GetFullPath(file)));
                 return OK;
             }
             case "/imageinput":
@@ -138,6 +142,8 @@ static class OcrReader
     }
 
     /// <summary>The folder standing in for a device: the variable's value, else a folder beside this program.</summary>
+    private const string chosenFolderFile = "ocr-chosen-folder.txt";
+
     private static string Folder(string variable, string name)
     {
         string dir = Environment.GetEnvironmentVariable(variable);
@@ -299,13 +305,19 @@ static class OcrReader
             return beside;
         }
         byte[] bytes = File.ReadAllBytes(image);
+        string chosen = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, chosenFolderFile);
         string[] dirs = {
             Folder("KAKEIBO_SCANNER_DIR", "scanner"),
             Folder("KAKEIBO_CAMERA_DIR", "camera"),
-            Path.GetDirectoryName(Path.GetFullPath(image))
+            Path.GetDirectoryName(Path.GetFullPath(image)),
+            File.Exists(chosen) ? File.ReadAllText(chosen) : null
         };
         foreach (string dir in dirs)
         {
+            if (dir == null)
+            {
+                continue;
+            }
             foreach (string other in Images(dir))
             {
                 string txt = Path.ChangeExtension(other, ".txt");
