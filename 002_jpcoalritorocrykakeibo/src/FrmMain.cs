@@ -2328,7 +2328,8 @@ namespace jp.co.alritor.ocr.ykakeibo
 				selectedPath = folderDialog.SelectedPath;
 				// Only a folder below the backup folder is accepted. The match ignores case and
 				// needs the trailing separator, so choosing the backup folder itself is rejected.
-				if (selectedPath.ToUpper().IndexOf(this.backUpFolder.ToUpper() + "\\") >= 0)
+				// Both paths are compared with '\' separators: on Mono the dialog gives '/'.
+				if (selectedPath.Replace('/', '\\').ToUpper().IndexOf(this.backUpFolder.Replace('/', '\\').ToUpper() + "\\") >= 0)
 				{
 					selected = true;
 					break;
