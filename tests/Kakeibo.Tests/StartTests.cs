@@ -234,7 +234,11 @@ namespace Kakeibo.Tests
                         book = w.Form.currentDBName;
                         string mdb = Path.Combine(w.BookFolder, "ykakeibo.mdb");
                         string backup = Path.Combine(BackupRoot, book, "ykakeibo.mdb");
-                        // the last backup is more than a week old
+                        // the last backup is more than a week old (a backup left by an earlier book of this name goes)
+                        if (Directory.Exists(Path.GetDirectoryName(backup)))
+                        {
+                            Directory.Delete(Path.GetDirectoryName(backup), true);
+                        }
                         Directory.CreateDirectory(Path.GetDirectoryName(backup));
                         File.Copy(mdb, backup);
                         File.SetLastWriteTime(backup, DateTime.Now.AddDays(-8));
