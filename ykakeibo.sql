@@ -291,7 +291,6 @@ VALUES (0, 12, 31, 0, 0, 1, 1, 5, 0, 0, NULL, 0);
 
 INSERT INTO M_SG (SGVersion, SGKakeiboUploadAlartMaxCount) VALUES ('3.0.0', 3);
 
-INSERT INTO T_UploadAlart (UploadAlartKubun, UploadAlartDate, UploadAlartCount) VALUES (0, NULL, 0);
 INSERT INTO T_UploadAlart (UploadAlartKubun, UploadAlartDate, UploadAlartCount) VALUES (1, NULL, 0);
 
 INSERT INTO M_ShiharaiTsukiKubun (ShiharaiTsukiKubunCode, ShiharaiTsukiKubunMei) VALUES

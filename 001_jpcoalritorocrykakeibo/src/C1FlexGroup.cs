@@ -31,7 +31,6 @@ namespace jp.co.alritor.tool
             private static readonly Color m_colorFilter = Color.FromArgb(255, 255, 224);
 
             private C1FlexGrid _grid;
-            private Control _owner;
             private int _filterRow;
             private TextBox _editor;
             private int _editCol = -1;
@@ -40,15 +39,10 @@ namespace jp.co.alritor.tool
             /// フィルター行を追加する
             /// </summary>
             /// <param name="grid">対象のグリッド</param>
-            /// <param name="owner">グリッドを持つ画面（その破棄でフィルター行の部品も破棄する）</param>
+            /// <param name="owner">グリッドを持つ画面（入力欄はグリッドの子なので、グリッドと共に破棄される）</param>
             public FilterRow1(C1FlexGrid grid, Control owner)
             {
-                if (grid == null)
-                {
-                    throw new ArgumentNullException("grid");
-                }
                 _grid = grid;
-                _owner = owner;
 
                 // The filter row is the fixed row right under the existing caption rows.
                 _filterRow = _grid.Rows.Fixed;
@@ -64,38 +58,22 @@ namespace jp.co.alritor.tool
                 _grid.MouseClick += new MouseEventHandler(Grid_MouseClick);
                 _grid.AfterScroll += new EventHandler(Grid_Moved);
                 _grid.Resize += new EventHandler(Grid_Moved);
-                if (_owner != null)
-                {
-                    _owner.Disposed += new EventHandler(Owner_Disposed);
-                }
 
-                ApplyStyle();
+                // The filter row (a fixed row) stays when the grid is bound again, and its style with it.
+                CellStyle style = _grid.Rows[_filterRow].StyleFixedNew;
+                style.BackColor = m_colorFilter;
+                style.TextAlign = TextAlignEnum.LeftCenter;
             }
 
             /// <summary>
-            /// フィルター行の体裁を整え、入力済みの条件で行を絞り込む（データを読み直した後に呼ぶ）
+            /// 入力済みの条件で行を絞り込む（データを読み直した後に呼ぶ）
             /// </summary>
             /// <param name="dataSet">グリッドに表示しているデータセット</param>
             public void SetFilterStyle(DataSet dataSet)
             {
                 // The conditions are compared with the text shown in the cells, so the data set
                 // itself is not read; the conditions typed earlier stay and apply to the new rows.
-                if (_grid.Rows.Fixed <= _filterRow)
-                {
-                    _grid.Rows.Fixed = _filterRow + 1;
-                }
-                ApplyStyle();
                 ApplyFilter();
-            }
-
-            /// <summary>
-            /// フィルター行の体裁
-            /// </summary>
-            private void ApplyStyle()
-            {
-                CellStyle style = _grid.Rows[_filterRow].StyleFixedNew;
-                style.BackColor = m_colorFilter;
-                style.TextAlign = TextAlignEnum.LeftCenter;
             }
 
             /// <summary>
@@ -134,10 +112,7 @@ namespace jp.co.alritor.tool
                         string text = _grid.GetDataDisplay(row, col);
                         show = compare.IndexOf(text, filters[col], options) >= 0;
                     }
-                    if (_grid.Rows[row].Visible != show)
-                    {
-                        _grid.Rows[row].Visible = show;
-                    }
+                    _grid.Rows[row].Visible = show;
                 }
 
                 // The cursor must not stay on a hidden row (the screens act on the selected row).
@@ -176,10 +151,7 @@ namespace jp.co.alritor.tool
 
             private void BeginEdit(int col)
             {
-                if (_editCol >= 0)
-                {
-                    EndEdit(true);
-                }
+                EndEdit(true);
                 _editCol = col;
                 _editor.Bounds = _grid.GetCellRect(_filterRow, col);
                 _editor.Font = _grid.Font;
@@ -213,18 +185,11 @@ namespace jp.co.alritor.tool
 
             private void Editor_KeyDown(object sender, KeyEventArgs e)
             {
-                if (e.KeyCode == Keys.Enter)
+                if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    EndEdit(true);
-                    _grid.Focus();
-                }
-                else if (e.KeyCode == Keys.Escape)
-                {
-                    e.Handled = true;
-                    e.SuppressKeyPress = true;
-                    EndEdit(false);
+                    EndEdit(e.KeyCode == Keys.Enter);
                     _grid.Focus();
                 }
             }
@@ -237,14 +202,6 @@ namespace jp.co.alritor.tool
             private void Grid_Moved(object sender, EventArgs e)
             {
                 EndEdit(true);
-            }
-
-            private void Owner_Disposed(object sender, EventArgs e)
-            {
-                _grid.MouseClick -= new MouseEventHandler(Grid_MouseClick);
-                _grid.AfterScroll -= new EventHandler(Grid_Moved);
-                _grid.Resize -= new EventHandler(Grid_Moved);
-                _editor.Dispose();
             }
         }
     }

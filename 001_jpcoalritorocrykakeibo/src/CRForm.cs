@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
@@ -21,7 +20,6 @@ namespace jp.co.alritor.ocr.ykakeibo
 
         private TextBox TxtParameters;
         private TabControl TabTables;
-        private Label LblNoData;
         private Button BtnClose;
         private Panel PnlBottom;
 
@@ -37,65 +35,39 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private void ShowReport()
         {
+            // Dates (paramDay1 to paramDay7) show as short dates; the format is ignored for strings.
             StringBuilder sb = new StringBuilder();
-            if (_report != null)
+            foreach (KeyValuePair<string, object> param in _report.ParameterValues)
             {
-                foreach (KeyValuePair<string, object> param in _report.ParameterValues)
-                {
-                    string text;
-                    if (param.Value == null)
-                    {
-                        text = string.Empty;
-                    }
-                    else if (param.Value is DateTime)
-                    {
-                        text = ((DateTime)param.Value).ToString("yyyy/MM/dd(ddd)");
-                    }
-                    else
-                    {
-                        text = param.Value.ToString();
-                    }
-                    sb.Append(param.Key).Append(" : ").Append(text).Append("\r\n");
-                }
+                sb.AppendFormat("{0} : {1:d}\r\n", param.Key, param.Value);
             }
             TxtParameters.Text = sb.ToString();
 
             // Only the tables that hold rows are shown; the data set of this program carries every
             // table of the book, most of them empty.
-            if (_report != null && _report.DataSourceSet != null)
+            foreach (DataTable table in _report.DataSourceSet.Tables)
             {
-                foreach (DataTable table in _report.DataSourceSet.Tables)
+                if (table.Rows.Count == 0)
                 {
-                    if (table.Rows.Count == 0)
-                    {
-                        continue;
-                    }
-                    TabPage page = new TabPage(table.TableName + "（" + table.Rows.Count.ToString() + "件）");
-                    DataGridView view = new DataGridView();
-                    view.Dock = DockStyle.Fill;
-                    view.ReadOnly = true;
-                    view.AllowUserToAddRows = false;
-                    view.AllowUserToDeleteRows = false;
-                    view.RowHeadersVisible = false;
-                    view.DataSource = table;
-                    page.Controls.Add(view);
-                    TabTables.TabPages.Add(page);
+                    continue;
                 }
+                TabPage page = new TabPage(table.TableName + "（" + table.Rows.Count.ToString() + "件）");
+                DataGridView view = new DataGridView();
+                view.Dock = DockStyle.Fill;
+                view.ReadOnly = true;
+                view.AllowUserToAddRows = false;
+                view.AllowUserToDeleteRows = false;
+                view.RowHeadersVisible = false;
+                view.DataSource = table;
+                page.Controls.Add(view);
+                TabTables.TabPages.Add(page);
             }
-            LblNoData.Visible = (TabTables.TabPages.Count == 0);
-            TabTables.Visible = !LblNoData.Visible;
-        }
-
-        private void BtnClose_Click(object sender, EventArgs e)
-        {
-            Close();
         }
 
         private void InitializeComponent()
         {
             this.TxtParameters = new System.Windows.Forms.TextBox();
             this.TabTables = new System.Windows.Forms.TabControl();
-            this.LblNoData = new System.Windows.Forms.Label();
             this.BtnClose = new System.Windows.Forms.Button();
             this.PnlBottom = new System.Windows.Forms.Panel();
             this.PnlBottom.SuspendLayout();
@@ -119,15 +91,6 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.TabTables.Name = "TabTables";
             this.TabTables.TabIndex = 2;
             // 
-            // LblNoData
-            // 
-            this.LblNoData.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.LblNoData.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.LblNoData.Name = "LblNoData";
-            this.LblNoData.Text = "印刷するデータがありません。";
-            this.LblNoData.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.LblNoData.Visible = false;
-            // 
             // BtnClose
             // 
             this.BtnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
@@ -139,7 +102,6 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.BtnClose.TabIndex = 0;
             this.BtnClose.Text = "閉じる";
             this.BtnClose.UseVisualStyleBackColor = true;
-            this.BtnClose.Click += new System.EventHandler(this.BtnClose_Click);
             // 
             // PnlBottom
             // 
@@ -154,7 +116,6 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.CancelButton = this.BtnClose;
             this.ClientSize = new System.Drawing.Size(784, 561);
             this.Controls.Add(this.TabTables);
-            this.Controls.Add(this.LblNoData);
             this.Controls.Add(this.TxtParameters);
             this.Controls.Add(this.PnlBottom);
             this.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));

@@ -35,11 +35,6 @@ namespace jp.co.alritor.ocr.ykakeibo
         private const string m_constColNameLevel = "TreeLevel";
 
         /// <summary>
-        /// 固定列の幅（親と子の名前のカラム幅の差）
-        /// </summary>
-        private const int m_constFixedColWidth = 17;
-
-        /// <summary>
         /// 子の行の字下げ
         /// </summary>
         private const string m_constIndent = "　　";
@@ -56,39 +51,22 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public event EventHandler SetupColumns;
 
-        public CmpDailyExpenseDataTree()
-        {
-            // The owner sizes the name column 157 for categories and 140 for sub-items: the
-            // sub-items sit one narrow fixed column (17) further right. A layout given to
-            // ColumnInfo replaces this.
-            if (this.Cols.Count > 0 && this.Cols.Fixed > 0)
-            {
-                this.Cols[0].Width = m_constFixedColWidth;
-            }
-        }
-
         /// <summary>
         /// 親子の表を１つの一覧にしてバインドする
         /// </summary>
-        /// <param name="dataSource">データセット（またはデータテーブル）</param>
+        /// <param name="dataSource">データセット</param>
         /// <param name="dataMember">親のテーブル名</param>
         public void SetDataBinding(object dataSource, string dataMember)
         {
-            DataTable parent = ResolveTable(dataSource, dataMember);
+            DataTable parent = ((DataSet)dataSource).Tables[dataMember];
 
-            DataTable tree = null;
-            DataSet treeSet = null;
-            if (parent != null)
-            {
-                tree = BuildTreeTable(parent);
-                treeSet = new DataSet(parent.DataSet != null ? parent.DataSet.DataSetName : "NewDataSet");
-                treeSet.Locale = parent.Locale;
-                treeSet.Tables.Add(tree);
-            }
+            DataTable tree = BuildTreeTable(parent);
+            DataSet treeSet = new DataSet(parent.DataSet.DataSetName);
+            treeSet.Locale = parent.Locale;
+            treeSet.Tables.Add(tree);
 
-            // Unbind first so that the member never refers to the old data set.
-            this.DataSource = null;
-            this.DataMember = (tree != null) ? tree.TableName : string.Empty;
+            // The copy keeps the parent's table name, so the member stays the same on every reload.
+            this.DataMember = tree.TableName;
             this.DataSource = treeSet;
         }
 
@@ -104,22 +82,13 @@ namespace jp.co.alritor.ocr.ykakeibo
                 {
                     continue;
                 }
-                DataTable table = item.Row.Table;
-                bool child = table.Columns.Contains(m_constColNameLevel)
-                             && !(item.Row[m_constColNameLevel] is DBNull)
-                             && Convert.ToInt32(item.Row[m_constColNameLevel]) > 0;
-                bool syoukei = !child
-                               && table.Columns.Contains(m_constColNameSyoukeiFlg)
-                               && !(item.Row[m_constColNameSyoukeiFlg] is DBNull)
-                               && Convert.ToInt32(item.Row[m_constColNameSyoukeiFlg]) != 0;
-
-                if (syoukei)
-                {
-                    this.Rows[row].StyleNew.BackColor = m_colorSyoukei;
-                }
-                else if (child)
+                if (Convert.ToInt32(item.Row[m_constColNameLevel]) > 0)
                 {
                     this.Rows[row].StyleNew.BackColor = m_colorChild;
+                }
+                else if (Convert.ToInt32(item.Row[m_constColNameSyoukeiFlg]) != 0)
+                {
+                    this.Rows[row].StyleNew.BackColor = m_colorSyoukei;
                 }
                 else
                 {
@@ -143,47 +112,12 @@ namespace jp.co.alritor.ocr.ykakeibo
         }
 
         /// <summary>
-        /// バインド対象のテーブル
-        /// </summary>
-        private static DataTable ResolveTable(object dataSource, string dataMember)
-        {
-            DataSet ds = dataSource as DataSet;
-            if (ds != null)
-            {
-                if (string.IsNullOrEmpty(dataMember))
-                {
-                    return ds.Tables.Count > 0 ? ds.Tables[0] : null;
-                }
-                DataTable t = ds.Tables[dataMember];
-                if (t == null)
-                {
-                    throw new ArgumentException("テーブル '" + dataMember + "' がありません。", "dataMember");
-                }
-                return t;
-            }
-            DataTable table = dataSource as DataTable;
-            if (table != null)
-            {
-                return table;
-            }
-            DataView view = dataSource as DataView;
-            if (view != null)
-            {
-                return view.Table;
-            }
-            if (dataSource == null)
-            {
-                return null;
-            }
-            throw new ArgumentException("データセットまたはデータテーブルを指定してください。", "dataSource");
-        }
-
-        /// <summary>
         /// 親の行の下に子の行を並べた表示用の表を作る
         /// </summary>
         private static DataTable BuildTreeTable(DataTable parent)
         {
-            // Clone keeps the table's own type (e.g. V_KakeiboHibetsuDataTable) and its columns.
+            // Clone keeps the table's own type (e.g. V_KakeiboHibetsuDataTable), its columns and its
+            // extended properties (the owner's column definitions).
             // The copy holds child lines too, so the keys and limits of the parent do not apply.
             DataTable tree = parent.Clone();
             tree.PrimaryKey = null;
@@ -196,25 +130,11 @@ namespace jp.co.alritor.ocr.ykakeibo
                     col.MaxLength = -1;
                 }
             }
-            foreach (object key in parent.ExtendedProperties.Keys)
-            {
-                tree.ExtendedProperties[key] = parent.ExtendedProperties[key];
-            }
-            tree.Columns.Add(m_constColNameLevel, typeof(int));
+            tree.Columns.Add(m_constColNameLevel, typeof(int)).DefaultValue = 0;
 
             foreach (DataRow parentRow in parent.Rows)
             {
-                if (parentRow.RowState == DataRowState.Deleted)
-                {
-                    continue;
-                }
-                DataRow line = tree.NewRow();
-                foreach (DataColumn col in parent.Columns)
-                {
-                    line[col.ColumnName] = parentRow[col];
-                }
-                line[m_constColNameLevel] = 0;
-                tree.Rows.Add(line);
+                tree.ImportRow(parentRow);
 
                 foreach (DataRelation relation in parent.ChildRelations)
                 {
@@ -247,11 +167,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     line[col.ColumnName] = col.DataType == typeof(string) ? (object)string.Empty : Convert.ChangeType(0, col.DataType);
                 }
             }
-            if (tree.Columns.Contains(m_constColNameParent) && childTable.Columns.Contains(m_constColNameChild))
-            {
-                object name = childRow[m_constColNameChild];
-                line[m_constColNameParent] = m_constIndent + (name is DBNull ? string.Empty : name.ToString());
-            }
+            line[m_constColNameParent] = m_constIndent + childRow[m_constColNameChild].ToString();
             line[m_constColNameLevel] = 1;
             return line;
         }

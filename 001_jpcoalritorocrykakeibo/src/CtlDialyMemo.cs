@@ -17,7 +17,6 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private enum MethodNo
         {
-            CtlDialyMemo = 1,           // コンストラクタ
             LblMemo_Click = 2,          // メモ編集
             SetMemoText = 3,            // メモ保存
         }
@@ -31,11 +30,6 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// データベースアクセスクラス
         /// </summary>
         private ClsDbAccess _kakeiboDb;
-
-        /// <summary>
-        /// 表示中のメモ
-        /// </summary>
-        private string _MemoText = string.Empty;
 
         private System.ComponentModel.IContainer components;
         private Label LblMemo;
@@ -53,7 +47,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
             // SelectDiary returns an empty in-memory row for a day without a memo.
             KakeiboDataSet.T_DiaryRow row = _kakeiboDb.SelectDiary(_IndicateDate);
-            ShowMemo(DiaryText(row));
+            LblMemo.Text = row.IsDiaryDiaryNull() ? string.Empty : row.DiaryDiary;
         }
 
         /// <summary>
@@ -66,10 +60,10 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 // UpdateDiary updates the day's row, or inserts it when the day has none yet.
                 KakeiboDataSet.T_DiaryRow row = _kakeiboDb.SelectDiary(_IndicateDate);
-                row.DiaryDiary = (text == null) ? string.Empty : text;
+                row.DiaryDiary = text;
                 _kakeiboDb.UpdateDiary(row);
 
-                ShowMemo(row.DiaryDiary);
+                LblMemo.Text = text;
             }
             catch (KakeiboException)
             {
@@ -90,34 +84,13 @@ namespace jp.co.alritor.ocr.ykakeibo
         }
 
         /// <summary>
-        /// 行のメモ本文（NULLは空文字）
-        /// </summary>
-        private static string DiaryText(KakeiboDataSet.T_DiaryRow row)
-        {
-            if (row == null || row["DiaryDiary"] == DBNull.Value)
-            {
-                return string.Empty;
-            }
-            return row.DiaryDiary;
-        }
-
-        /// <summary>
-        /// メモの表示
-        /// </summary>
-        private void ShowMemo(string text)
-        {
-            _MemoText = (text == null) ? string.Empty : text;
-            LblMemo.Text = _MemoText;
-        }
-
-        /// <summary>
         /// メモ編集画面を開く
         /// </summary>
         private void LblMemo_Click(object sender, EventArgs e)
         {
             try
             {
-                using (FrmMemoEditor editor = new FrmMemoEditor(this, _IndicateDate, _MemoText))
+                using (FrmMemoEditor editor = new FrmMemoEditor(this, _IndicateDate, LblMemo.Text))
                 {
                     editor.ShowDialog(this.FindForm());
                 }

@@ -17,11 +17,6 @@ namespace jp.co.alritor.ocr.ykakeibo
     public class CtlHousekeeping : UserControl
     {
         /// <summary>
-        /// 表示の基準日（日別・明細で共有）
-        /// </summary>
-        private DateTime _baseDate = DateTime.Today;
-
-        /// <summary>
         /// 家計簿 明細画面
         /// </summary>
         public CtlDetailExpense ctlDetail;
@@ -36,20 +31,16 @@ namespace jp.co.alritor.ocr.ykakeibo
         private TabPage TabDetail;
 
         /// <summary>
+        /// 表示の基準日（日別・明細で共有）
+        /// </summary>
+        public DateTime baseDate { get; set; } = DateTime.Today;
+
+        /// <summary>
         /// 家計簿画面クラスを初期化します。
         /// </summary>
         public CtlHousekeeping()
         {
             InitializeComponent();
-        }
-
-        /// <summary>
-        /// 表示の基準日
-        /// </summary>
-        public DateTime baseDate
-        {
-            get { return _baseDate; }
-            set { _baseDate = value; }
         }
 
         /// <summary>

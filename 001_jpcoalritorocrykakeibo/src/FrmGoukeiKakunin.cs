@@ -51,8 +51,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// <param name="e">イベント引数</param>
         private void FrmGoukeiKakunin_Load(object sender, EventArgs e)
         {
-            // 金額は表示の後に設定されるため、ここで組み立てる
-            selectedButton = c_BtnModoru;
+            // 金額はコンストラクタの後に設定されるため、ここで組み立てる
             lblMessage.Text = "支出合計と支出明細の合計が一致しません。" + "\r\n\r\n"
                 + "　" + strParam1 + "\r\n"
                 + "　" + strParam2 + "\r\n\r\n"
@@ -77,15 +76,6 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.Close();
         }
 
-        /// <summary>
-        /// [戻る]ボタン：保存を止めて入力に戻る。
-        /// </summary>
-        private void btnModoru_Click(object sender, EventArgs e)
-        {
-            selectedButton = c_BtnModoru;
-            this.Close();
-        }
-
         #region コンポーネント デザイナで生成されたコード
 
         /// <summary>
@@ -101,7 +91,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private Button btnMeisaiGoukei;
         /// <summary>
-        /// 「戻る」のボタン・コントロール
+        /// 「戻る」のボタン・コントロール（保存を止めて入力に戻る。selectedButtonは戻るのまま）
         /// </summary>
         private Button btnModoru;
 
@@ -142,13 +132,13 @@ namespace jp.co.alritor.ocr.ykakeibo
             // 
             // btnModoru
             // 
+            this.btnModoru.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnModoru.Location = new System.Drawing.Point(364, 136);
             this.btnModoru.Name = "btnModoru";
             this.btnModoru.Size = new System.Drawing.Size(100, 40);
             this.btnModoru.TabIndex = 2;
             this.btnModoru.Text = "戻る";
             this.btnModoru.UseVisualStyleBackColor = true;
-            this.btnModoru.Click += new System.EventHandler(this.btnModoru_Click);
             // 
             // FrmGoukeiKakunin
             // 

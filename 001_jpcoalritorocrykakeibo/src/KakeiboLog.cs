@@ -10,9 +10,6 @@ namespace jp.co.alritor.ocr.ykakeibo
     /// </summary>
     public static class KakeiboLog
     {
-        /// <summary>ログファイル名</summary>
-        public const string logFileName = "ykakeibo.log";
-
         private static readonly object lockObj = new object();
 
         /// <summary>
@@ -23,12 +20,12 @@ namespace jp.co.alritor.ocr.ykakeibo
             get
             {
                 return Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-                    KakeiboConst.rootFolderBase), logFileName);
+                    KakeiboConst.rootFolderBase), "ykakeibo.log");
             }
         }
 
         /// <summary>
-        /// ログを1件追記する
+        /// ログを1件追記する（binData：呼び出し元は常にnullを渡す）
         /// </summary>
         public static void WriteLog(string text, KakeiboConst.messageType type, KakeiboConst.messageCategory category,
             KakeiboConst.messageID id, byte[] binData = null)
@@ -41,10 +38,6 @@ namespace jp.co.alritor.ocr.ykakeibo
                     Directory.CreateDirectory(Path.GetDirectoryName(path));
                     string entry = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "\t" + type + "\t" + category
                         + "\t" + id + "(" + (int)id + ")\t" + text + "\r\n";
-                    if (binData != null)
-                    {
-                        entry += Convert.ToBase64String(binData) + "\r\n";
-                    }
                     File.AppendAllText(path, entry, System.Text.Encoding.UTF8);
                 }
             }

@@ -8,14 +8,13 @@ namespace jp.co.alritor.ocr.ykakeibo
     /// バージョン情報画面
     /// </summary>
     /// <remarks>
-    /// Shows the product name and the version of this program. bFlgDecifit is FrmMain's flag for the
-    /// case where receipt reading (OCR) cannot be used; when it is set, a line says so.
+    /// Shows the product name and the version of this program. bFlgDecifit (FrmMain's flag for the
+    /// case where receipt reading cannot be used) is never set by FrmMain, so nothing shows it.
     /// </remarks>
     public class AboutKakeibo : Form
     {
         private Label LblProduct;
         private Label LblVersion;
-        private Label LblNotice;
         private Button BtnOK;
 
         public AboutKakeibo(bool bFlgDecifit)
@@ -23,14 +22,12 @@ namespace jp.co.alritor.ocr.ykakeibo
             InitializeComponent();
 
             LblVersion.Text = "バージョン " + Assembly.GetExecutingAssembly().GetName().Version.ToString();
-            LblNotice.Visible = bFlgDecifit;
         }
 
         private void InitializeComponent()
         {
             this.LblProduct = new System.Windows.Forms.Label();
             this.LblVersion = new System.Windows.Forms.Label();
-            this.LblNotice = new System.Windows.Forms.Label();
             this.BtnOK = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -50,15 +47,6 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.LblVersion.Size = new System.Drawing.Size(318, 18);
             this.LblVersion.TabIndex = 2;
             // 
-            // LblNotice
-            // 
-            this.LblNotice.Location = new System.Drawing.Point(22, 82);
-            this.LblNotice.Name = "LblNotice";
-            this.LblNotice.Size = new System.Drawing.Size(318, 18);
-            this.LblNotice.TabIndex = 3;
-            this.LblNotice.Text = "※レシート読み取り（OCR）機能は使用できません。";
-            this.LblNotice.Visible = false;
-            // 
             // BtnOK
             // 
             this.BtnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -76,7 +64,6 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.ClientSize = new System.Drawing.Size(360, 155);
             this.Controls.Add(this.LblProduct);
             this.Controls.Add(this.LblVersion);
-            this.Controls.Add(this.LblNotice);
             this.Controls.Add(this.BtnOK);
             this.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

@@ -55,7 +55,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             get { return _Message; }
             set
             {
-                _Message = (value == null) ? string.Empty : value;
+                _Message = value;
                 ShowState();
             }
         }
@@ -87,7 +87,6 @@ namespace jp.co.alritor.ocr.ykakeibo
 
             // Only the trial warning lets the program go on without activation.
             BtnTrial.Visible = (_Expire == 0);
-            BtnTrial.Enabled = (_Expire == 0);
         }
 
         private void InitializeComponent()

@@ -17,8 +17,6 @@ namespace jp.co.alritor.ocr.ykakeibo
     /// </remarks>
     public class ProgressDlgCtl
     {
-        private readonly object _lock = new object();
-
         private string _title = string.Empty;
         private string _message = string.Empty;
         private int _minimum = 0;
@@ -30,7 +28,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         private ProgressBarStyle _style = ProgressBarStyle.Blocks;
         private volatile bool _canceled = false;
 
-        private ProgressForm _form;
+        private volatile ProgressForm _form;
         private Thread _thread;
 
         /// <summary>
@@ -38,8 +36,8 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public string Title
         {
-            get { lock (_lock) { return _title; } }
-            set { lock (_lock) { _title = (value == null) ? string.Empty : value; } UpdateForm(); }
+            get { return _title; }
+            set { _title = value; UpdateForm(); }
         }
 
         /// <summary>
@@ -47,8 +45,8 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public string Message
         {
-            get { lock (_lock) { return _message; } }
-            set { lock (_lock) { _message = (value == null) ? string.Empty : value; } UpdateForm(); }
+            get { return _message; }
+            set { _message = value; UpdateForm(); }
         }
 
         /// <summary>
@@ -56,8 +54,8 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public int Minimum
         {
-            get { lock (_lock) { return _minimum; } }
-            set { lock (_lock) { _minimum = value; } UpdateForm(); }
+            get { return _minimum; }
+            set { _minimum = value; UpdateForm(); }
         }
 
         /// <summary>
@@ -65,8 +63,8 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public int Maximum
         {
-            get { lock (_lock) { return _maximum; } }
-            set { lock (_lock) { _maximum = value; } UpdateForm(); }
+            get { return _maximum; }
+            set { _maximum = value; UpdateForm(); }
         }
 
         /// <summary>
@@ -74,8 +72,8 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public int Value
         {
-            get { lock (_lock) { return _value; } }
-            set { lock (_lock) { _value = value; } UpdateForm(); }
+            get { return _value; }
+            set { _value = value; UpdateForm(); }
         }
 
         /// <summary>
@@ -91,8 +89,8 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public bool FormControlBox
         {
-            get { lock (_lock) { return _formControlBox; } }
-            set { lock (_lock) { _formControlBox = value; } UpdateForm(); }
+            get { return _formControlBox; }
+            set { _formControlBox = value; UpdateForm(); }
         }
 
         /// <summary>
@@ -100,8 +98,8 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public bool CancelVisible
         {
-            get { lock (_lock) { return _cancelVisible; } }
-            set { lock (_lock) { _cancelVisible = value; } UpdateForm(); }
+            get { return _cancelVisible; }
+            set { _cancelVisible = value; UpdateForm(); }
         }
 
         /// <summary>
@@ -109,8 +107,8 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public bool CancelEnabled
         {
-            get { lock (_lock) { return _cancelEnabled; } }
-            set { lock (_lock) { _cancelEnabled = value; } UpdateForm(); }
+            get { return _cancelEnabled; }
+            set { _cancelEnabled = value; UpdateForm(); }
         }
 
         /// <summary>
@@ -118,62 +116,28 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public ProgressBarStyle Style
         {
-            get { lock (_lock) { return _style; } }
-            set { lock (_lock) { _style = value; } UpdateForm(); }
+            get { return _style; }
+            set { _style = value; UpdateForm(); }
         }
 
         /// <summary>
-        /// ダイアログを表示する（表示されるまで待つ）。表示中なら何もしない。
+        /// ダイアログを表示する（表示されるまで待つ）
         /// </summary>
         public void Show()
         {
-            if (_thread != null && _thread.IsAlive)
-            {
-                return;
-            }
-
-            Exception failure = null;
             ManualResetEvent shown = new ManualResetEvent(false);
-            Thread thread = new Thread(delegate()
+            _thread = new Thread(delegate()
             {
-                ProgressForm form = null;
-                try
-                {
-                    form = new ProgressForm(this);
-                    form.Shown += delegate { shown.Set(); };
-                    lock (_lock)
-                    {
-                        _form = form;
-                    }
-                    Application.Run(form);
-                }
-                catch (Exception ex)
-                {
-                    failure = ex;
-                }
-                finally
-                {
-                    lock (_lock)
-                    {
-                        if (_form == form)
-                        {
-                            _form = null;
-                        }
-                    }
-                    shown.Set();
-                }
+                ProgressForm form = new ProgressForm(this);
+                form.Shown += delegate { shown.Set(); };
+                _form = form;
+                Application.Run(form);
+                _form = null;
             });
-            thread.Name = "ProgressDlgCtl";
-            thread.IsBackground = true;
-            thread.SetApartmentState(ApartmentState.STA);
-            _thread = thread;
-            thread.Start();
+            _thread.IsBackground = true;
+            _thread.SetApartmentState(ApartmentState.STA);
+            _thread.Start();
             shown.WaitOne();
-
-            if (failure != null)
-            {
-                throw new InvalidOperationException("進行状況ダイアログを表示できません。", failure);
-            }
         }
 
         /// <summary>
@@ -181,11 +145,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         public void Close()
         {
-            ProgressForm form;
-            lock (_lock)
-            {
-                form = _form;
-            }
+            ProgressForm form = _form;
             if (form != null)
             {
                 try
@@ -197,12 +157,11 @@ namespace jp.co.alritor.ocr.ykakeibo
                     // the window was closed meanwhile (ObjectDisposedException included)
                 }
             }
-            Thread thread = _thread;
-            if (thread != null && thread != Thread.CurrentThread)
+            if (_thread != null)
             {
-                thread.Join(5000);
+                _thread.Join(5000);
+                _thread = null;
             }
-            _thread = null;
         }
 
         /// <summary>
@@ -210,11 +169,7 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// </summary>
         private void UpdateForm()
         {
-            ProgressForm form;
-            lock (_lock)
-            {
-                form = _form;
-            }
+            ProgressForm form = _form;
             if (form == null || !form.IsHandleCreated)
             {
                 // Show() applies every value when the window is built.
@@ -254,40 +209,23 @@ namespace jp.co.alritor.ocr.ykakeibo
             /// </summary>
             public void ApplyOwner()
             {
-                string title, message;
-                int minimum, maximum, value;
-                bool controlBox, cancelVisible, cancelEnabled;
-                ProgressBarStyle style;
-                lock (_owner._lock)
-                {
-                    title = _owner._title;
-                    message = _owner._message;
-                    minimum = _owner._minimum;
-                    maximum = _owner._maximum;
-                    value = _owner._value;
-                    controlBox = _owner._formControlBox;
-                    cancelVisible = _owner._cancelVisible;
-                    cancelEnabled = _owner._cancelEnabled;
-                    style = _owner._style;
-                }
+                // Program sets the values on its own thread; a later ApplyOwner follows each change.
+                int minimum = _owner._minimum;
+                int maximum = Math.Max(minimum, _owner._maximum);
 
-                if (this.Text != title) this.Text = title;
-                if (LblMessage.Text != message) LblMessage.Text = message;
-                if (this.ControlBox != controlBox) this.ControlBox = controlBox;
-                BtnCancel.Visible = cancelVisible;
-                BtnCancel.Enabled = cancelEnabled && !_owner._canceled;
-                if (PrgBar.Style != style) PrgBar.Style = style;
+                if (this.Text != _owner._title) this.Text = _owner._title;
+                if (LblMessage.Text != _owner._message) LblMessage.Text = _owner._message;
+                if (this.ControlBox != _owner._formControlBox) this.ControlBox = _owner._formControlBox;
+                BtnCancel.Visible = _owner._cancelVisible;
+                BtnCancel.Enabled = _owner._cancelEnabled && !_owner._canceled;
+                if (PrgBar.Style != _owner._style) PrgBar.Style = _owner._style;
 
                 // The bar accepts only Minimum <= Value <= Maximum; Program sets the three in any
                 // order, so the shown value is kept inside the range.
-                if (maximum < minimum)
-                {
-                    maximum = minimum;
-                }
                 PrgBar.Minimum = Math.Min(minimum, PrgBar.Maximum);
                 PrgBar.Maximum = maximum;
                 PrgBar.Minimum = minimum;
-                PrgBar.Value = Math.Max(minimum, Math.Min(maximum, value));
+                PrgBar.Value = Math.Max(minimum, Math.Min(maximum, _owner._value));
             }
 
             /// <summary>
