@@ -13,23 +13,22 @@ namespace C1.Win.C1FlexGrid
 {
     #region enums
 
-    public enum AllowSortingEnum { None, SingleColumn, MultiColumn }
-    public enum AllowDraggingEnum { None, Columns, Rows, Both }
-    public enum AllowResizingEnum { None, Columns, Rows, Both }
-    public enum AllowMergingEnum { None, Free, Custom }
-    /// <summary>Cell: one cell; CellRange/Default: a block of cells; Row: one whole row; RowRange/ListBox: whole rows.</summary>
-    public enum SelectionModeEnum { Default, Cell, CellRange, Row, RowRange, ListBox }
+    public enum AllowSortingEnum { None, SingleColumn }
+    public enum AllowDraggingEnum { None }
+    public enum AllowResizingEnum { None, Columns }
+    public enum AllowMergingEnum { None, Custom }
+    /// <summary>Default: a block of cells; Row: one whole row; RowRange: whole rows.</summary>
+    public enum SelectionModeEnum { Default, Row, RowRange }
     public enum DrawModeEnum { Normal, OwnerDraw }
-    public enum FocusRectEnum { None, Light, Heavy, Solid }
-    public enum AggregateEnum { None, Clear, Sum, Count, Average, Max, Min }
+    public enum FocusRectEnum { None, Light }
+    public enum AggregateEnum { Clear, Sum }
 
     [Flags]
-    public enum ClearFlags { Content = 1, Style = 2, UserData = 4, All = 7 }
+    public enum ClearFlags { Content = 1, UserData = 4 }
 
     [Flags]
     public enum EditFlags
     {
-        None = 0,
         AutoSearch = 1,
         MultiCheck = 2,
         UseMnemonic = 4,
@@ -37,23 +36,12 @@ namespace C1.Win.C1FlexGrid
         All = 15
     }
 
-    public enum TextAlignEnum
-    {
-        LeftTop, LeftCenter, LeftBottom,
-        CenterTop, CenterCenter, CenterBottom,
-        RightTop, RightCenter, RightBottom,
-        GeneralTop, GeneralCenter, GeneralBottom
-    }
+    /// <summary>General: numbers to the right, other values to the left.</summary>
+    public enum TextAlignEnum { LeftCenter, CenterCenter, GeneralCenter }
 
-    public enum ImageAlignEnum
-    {
-        LeftTop, LeftCenter, LeftBottom,
-        CenterTop, CenterCenter, CenterBottom,
-        RightTop, RightCenter, RightBottom,
-        Scale, Stretch, Hide
-    }
+    public enum ImageAlignEnum { CenterCenter }
 
-    public enum HitTestTypeEnum { None, Cell, ColumnHeader, RowHeader, FixedCell, ColumnResize }
+    public enum HitTestTypeEnum { None, Cell, ColumnHeader, RowHeader, ColumnResize }
 
     #endregion
 
@@ -63,7 +51,6 @@ namespace C1.Win.C1FlexGrid
     public delegate void RangeEventHandler(object sender, RangeEventArgs e);
     public delegate void OwnerDrawCellEventHandler(object sender, OwnerDrawCellEventArgs e);
     public delegate void KeyPressEditEventHandler(object sender, KeyPressEditEventArgs e);
-    public delegate void ValidateEditEventHandler(object sender, ValidateEditEventArgs e);
     public delegate void SortColEventHandler(object sender, SortColEventArgs e);
     public delegate void DragRowColEventHandler(object sender, DragRowColEventArgs e);
 
@@ -85,12 +72,11 @@ namespace C1.Win.C1FlexGrid
         public bool Cancel { get { return _cancel; } set { _cancel = value; } }
     }
 
-    /// <summary>Old and new cursor cell or selection.</summary>
+    /// <summary>Old and new cursor cell.</summary>
     public class RangeEventArgs : EventArgs
     {
         private CellRange _old;
         private CellRange _new;
-        private bool _cancel;
 
         public RangeEventArgs(CellRange oldRange, CellRange newRange)
         {
@@ -100,93 +86,53 @@ namespace C1.Win.C1FlexGrid
 
         public CellRange OldRange { get { return _old; } }
         public CellRange NewRange { get { return _new; } }
-        public bool Cancel { get { return _cancel; } set { _cancel = value; } }
     }
 
     /// <summary>A key typed into the cell editor; Handled = true drops the key.</summary>
     public class KeyPressEditEventArgs : KeyPressEventArgs
     {
-        private int _row;
         private int _col;
 
-        public KeyPressEditEventArgs(int row, int col, char keyChar)
+        public KeyPressEditEventArgs(int col, char keyChar)
             : base(keyChar)
         {
-            _row = row;
             _col = col;
         }
 
-        public int Row { get { return _row; } }
         public int Col { get { return _col; } }
     }
 
-    /// <summary>Raised before an edited value is stored; Cancel keeps the editor open.</summary>
-    public class ValidateEditEventArgs : RowColEventArgs
-    {
-        public ValidateEditEventArgs(int row, int col) : base(row, col) { }
-    }
-
+    /// <summary>Raised before a click on a column header sorts the grid; Cancel stops it.</summary>
     public class SortColEventArgs : EventArgs
     {
-        private int _col;
-        private bool _ascending;
-        private bool _cancel;
-
-        public SortColEventArgs(int col, bool ascending)
-        {
-            _col = col;
-            _ascending = ascending;
-        }
-
-        public int Col { get { return _col; } }
-        public bool Ascending { get { return _ascending; } }
-        public bool Cancel { get { return _cancel; } set { _cancel = value; } }
+        public bool Cancel { get; set; }
     }
 
     public class DragRowColEventArgs : EventArgs
     {
-        private int _col;
-        private int _position;
-        private bool _cancel;
-
-        public DragRowColEventArgs(int col, int position)
-        {
-            _col = col;
-            _position = position;
-        }
-
-        public int Col { get { return _col; } }
-        public int Position { get { return _position; } }
-        public bool Cancel { get { return _cancel; } set { _cancel = value; } }
+        public bool Cancel { get; set; }
     }
 
     /// <summary>
     /// Painting of one cell in DrawMode.OwnerDraw. Style is a private copy of the cell's effective
-    /// style (changing it affects this paint only). Handled = true skips the default painting;
-    /// DrawCell() paints the default content now.
+    /// style (changing it affects this paint only). Handled = true skips the default painting.
     /// </summary>
     public class OwnerDrawCellEventArgs : EventArgs
     {
-        private C1FlexGrid _grid;
         private int _row;
         private int _col;
         private Graphics _graphics;
         private Rectangle _bounds;
         private CellStyle _style;
-        private string _text;
-        private Image _image;
         private bool _handled;
 
-        internal OwnerDrawCellEventArgs(C1FlexGrid grid, Graphics g, int row, int col, Rectangle bounds, CellStyle style, string text, Image image)
+        internal OwnerDrawCellEventArgs(Graphics g, int row, int col, Rectangle bounds, CellStyle style)
         {
-            _grid = grid;
             _graphics = g;
             _row = row;
             _col = col;
             _bounds = bounds;
             _style = style;
-            _text = text;
-            _image = image;
         }
 
         public int Row { get { return _row; } }
@@ -194,15 +140,7 @@ namespace C1.Win.C1FlexGrid
         public Graphics Graphics { get { return _graphics; } }
         public Rectangle Bounds { get { return _bounds; } }
         public CellStyle Style { get { return _style; } set { _style = value; } }
-        public string Text { get { return _text; } set { _text = value; } }
-        public Image Image { get { return _image; } set { _image = value; } }
         public bool Handled { get { return _handled; } set { _handled = value; } }
-
-        public void DrawCell()
-        {
-            _grid.DrawCellContent(_graphics, _row, _col, _bounds, _style, _text, _image);
-            _handled = true;
-        }
     }
 
     /// <summary>Result of C1FlexGrid.HitTest.</summary>
@@ -229,7 +167,7 @@ namespace C1.Win.C1FlexGrid
     #region CellRange
 
     /// <summary>
-    /// A block of cells r1..r2 × c1..c2 (the fields may be set freely). Data, UserData and Style work
+    /// A block of cells r1..r2 × c1..c2 (the fields may be set freely). Data and UserData work
     /// on the cell (r1, c1) when read and on every cell of the block when written.
     /// </summary>
     public struct CellRange
@@ -265,15 +203,6 @@ namespace C1.Win.C1FlexGrid
         public int BottomRow { get { return Math.Max(r1, r2); } }
         public int LeftCol { get { return Math.Min(c1, c2); } }
         public int RightCol { get { return Math.Max(c1, c2); } }
-        public bool IsSingleCell { get { return r1 == r2 && c1 == c2; } }
-        public bool IsValid
-        {
-            get
-            {
-                return _grid != null && TopRow >= 0 && LeftCol >= 0
-                    && BottomRow < _grid.Rows.Count && RightCol < _grid.Cols.Count;
-            }
-        }
 
         public bool Contains(int row, int col)
         {
@@ -316,22 +245,6 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        /// <summary>The own style of cell (r1, c1), or null. Setting assigns one style to every cell.</summary>
-        public CellStyle Style
-        {
-            get { return Grid.GetCellStyle(r1, c1); }
-            set
-            {
-                for (int r = TopRow; r <= BottomRow; r++)
-                {
-                    for (int c = LeftCol; c <= RightCol; c++)
-                    {
-                        Grid.SetCellStyle(r, c, value);
-                    }
-                }
-            }
-        }
-
         /// <summary>The own style of cell (r1, c1); when it has none, a new empty style is given to every cell of the block.</summary>
         public CellStyle StyleNew
         {
@@ -340,16 +253,17 @@ namespace C1.Win.C1FlexGrid
                 CellStyle s = Grid.GetCellStyle(r1, c1);
                 if (s == null)
                 {
-                    s = new CellStyle(Grid, null);
-                    Style = s;
+                    s = new CellStyle(Grid);
+                    for (int r = TopRow; r <= BottomRow; r++)
+                    {
+                        for (int c = LeftCol; c <= RightCol; c++)
+                        {
+                            Grid.SetCellStyle(r, c, s);
+                        }
+                    }
                 }
                 return s;
             }
-        }
-
-        public void Clear(ClearFlags flags)
-        {
-            Grid.Clear(flags, this);
         }
 
         public void Normalize()
@@ -357,15 +271,10 @@ namespace C1.Win.C1FlexGrid
             int t = TopRow, b = BottomRow, l = LeftCol, r = RightCol;
             r1 = t; r2 = b; c1 = l; c2 = r;
         }
-
-        public override string ToString()
-        {
-            return string.Format("({0},{1})-({2},{3})", r1, c1, r2, c2);
-        }
     }
 
     /// <summary>The ranges merged into one cell when AllowMerging is not None.</summary>
-    public class CellRangeCollection : IEnumerable
+    public class CellRangeCollection
     {
         private C1FlexGrid _grid;
         private List<CellRange> _list = new List<CellRange>();
@@ -375,9 +284,6 @@ namespace C1.Win.C1FlexGrid
             _grid = grid;
         }
 
-        public int Count { get { return _list.Count; } }
-        public CellRange this[int index] { get { return _list[index]; } }
-
         public int Add(CellRange range)
         {
             range._grid = _grid;
@@ -385,23 +291,6 @@ namespace C1.Win.C1FlexGrid
             _list.Add(range);
             _grid.Invalidate();
             return _list.Count - 1;
-        }
-
-        public void Remove(int index)
-        {
-            _list.RemoveAt(index);
-            _grid.Invalidate();
-        }
-
-        public void Clear()
-        {
-            _list.Clear();
-            _grid.Invalidate();
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return _list.GetEnumerator();
         }
 
         internal List<CellRange> List { get { return _list; } }
@@ -421,26 +310,19 @@ namespace C1.Win.C1FlexGrid
     {
         internal C1FlexGrid _grid;
         internal CellStyle _baseStyle;
-        private string _name;
 
         internal Color? _backColor;
         internal Color? _foreColor;
         internal Font _font;
         internal TextAlignEnum? _textAlign;
-        internal ImageAlignEnum? _imageAlign;
         internal string _format;
         internal string _comboList;
         internal IDictionary _dataMap;
-        internal Type _dataType;
-        internal bool? _wordWrap;
 
-        internal CellStyle(C1FlexGrid grid, string name)
+        internal CellStyle(C1FlexGrid grid)
         {
             _grid = grid;
-            _name = name;
         }
-
-        public string Name { get { return _name; } }
 
         public Color BackColor
         {
@@ -454,23 +336,14 @@ namespace C1.Win.C1FlexGrid
             set { _foreColor = value; Changed(); }
         }
 
-        public Font Font
-        {
-            get { return GetFont(); }
-            set { _font = value; Changed(); }
-        }
-
         public TextAlignEnum TextAlign
         {
             get { TextAlignEnum? a = GetTextAlign(); return a.HasValue ? a.Value : TextAlignEnum.GeneralCenter; }
             set { _textAlign = value; Changed(); }
         }
 
-        public ImageAlignEnum ImageAlign
-        {
-            get { ImageAlignEnum? a = GetImageAlign(); return a.HasValue ? a.Value : ImageAlignEnum.CenterCenter; }
-            set { _imageAlign = value; Changed(); }
-        }
+        /// <summary>Images are centred (scaled down when larger than the cell).</summary>
+        public ImageAlignEnum ImageAlign { get; set; }
 
         public string Format
         {
@@ -478,7 +351,7 @@ namespace C1.Win.C1FlexGrid
             set { _format = value; Changed(); }
         }
 
-        /// <summary>"a|b|c": drop-down list; "|a|b": editable drop-down (free text allowed); "" : plain text box.</summary>
+        /// <summary>"|a|b": editable drop-down (free text allowed); "" : plain text box.</summary>
         public string ComboList
         {
             get { string s = GetComboList(); return s ?? ""; }
@@ -492,28 +365,13 @@ namespace C1.Win.C1FlexGrid
             set { _dataMap = value; Changed(); }
         }
 
-        public Type DataType
-        {
-            get { return GetDataType(); }
-            set { _dataType = value; Changed(); }
-        }
-
-        public bool WordWrap
-        {
-            get { bool? w = GetWordWrap(); return w.HasValue && w.Value; }
-            set { _wordWrap = value; Changed(); }
-        }
-
         internal Color? GetBackColor() { return _backColor.HasValue ? _backColor : (_baseStyle != null ? _baseStyle.GetBackColor() : null); }
         internal Color? GetForeColor() { return _foreColor.HasValue ? _foreColor : (_baseStyle != null ? _baseStyle.GetForeColor() : null); }
         internal Font GetFont() { return _font ?? (_baseStyle != null ? _baseStyle.GetFont() : null); }
         internal TextAlignEnum? GetTextAlign() { return _textAlign.HasValue ? _textAlign : (_baseStyle != null ? _baseStyle.GetTextAlign() : null); }
-        internal ImageAlignEnum? GetImageAlign() { return _imageAlign.HasValue ? _imageAlign : (_baseStyle != null ? _baseStyle.GetImageAlign() : null); }
         internal string GetFormat() { return _format ?? (_baseStyle != null ? _baseStyle.GetFormat() : null); }
         internal string GetComboList() { return _comboList ?? (_baseStyle != null ? _baseStyle.GetComboList() : null); }
         internal IDictionary GetDataMap() { return _dataMap ?? (_baseStyle != null ? _baseStyle.GetDataMap() : null); }
-        internal Type GetDataType() { return _dataType ?? (_baseStyle != null ? _baseStyle.GetDataType() : null); }
-        internal bool? GetWordWrap() { return _wordWrap.HasValue ? _wordWrap : (_baseStyle != null ? _baseStyle.GetWordWrap() : null); }
 
         private void Changed()
         {
@@ -523,14 +381,8 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        /// <summary>Paints the background of the cell and the image placed by ImageAlign.</summary>
+        /// <summary>Paints the background of the cell and the image, centred (scaled down when larger than the cell).</summary>
         public void Render(Graphics g, Rectangle rc, Image img)
-        {
-            Render(g, rc, null, img);
-        }
-
-        /// <summary>Paints the background, the image placed by ImageAlign and the text placed by TextAlign.</summary>
-        public void Render(Graphics g, Rectangle rc, string text, Image img)
         {
             Color back = BackColor;
             if (!back.IsEmpty && back.A > 0)
@@ -540,69 +392,16 @@ namespace C1.Win.C1FlexGrid
                     g.FillRectangle(b, rc);
                 }
             }
-            if (img != null && ImageAlign != ImageAlignEnum.Hide)
+            if (img != null)
             {
-                g.DrawImage(img, PlaceImage(rc, img.Size, ImageAlign));
-            }
-            if (!string.IsNullOrEmpty(text))
-            {
-                Font f = Font ?? (_grid != null ? _grid.Font : Control.DefaultFont);
-                Color fore = ForeColor.IsEmpty ? SystemColors.WindowText : ForeColor;
-                C1FlexGrid.DrawText(g, text, f, fore, rc, TextAlign, false, WordWrap);
-            }
-        }
-
-        internal static Rectangle PlaceImage(Rectangle rc, Size sz, ImageAlignEnum align)
-        {
-            if (align == ImageAlignEnum.Stretch)
-            {
-                return rc;
-            }
-            if (align == ImageAlignEnum.Scale || sz.Width > rc.Width || sz.Height > rc.Height)
-            {
+                Size sz = img.Size;
                 double f = Math.Min((double)rc.Width / Math.Max(1, sz.Width), (double)rc.Height / Math.Max(1, sz.Height));
-                if (align == ImageAlignEnum.Scale || f < 1)
+                if (f < 1)
                 {
                     sz = new Size(Math.Max(1, (int)(sz.Width * f)), Math.Max(1, (int)(sz.Height * f)));
                 }
+                g.DrawImage(img, new Rectangle(rc.X + (rc.Width - sz.Width) / 2, rc.Y + (rc.Height - sz.Height) / 2, sz.Width, sz.Height));
             }
-            int x, y;
-            switch (align)
-            {
-                case ImageAlignEnum.LeftTop: case ImageAlignEnum.LeftCenter: case ImageAlignEnum.LeftBottom:
-                    x = rc.X + 1; break;
-                case ImageAlignEnum.RightTop: case ImageAlignEnum.RightCenter: case ImageAlignEnum.RightBottom:
-                    x = rc.Right - sz.Width - 1; break;
-                default:
-                    x = rc.X + (rc.Width - sz.Width) / 2; break;
-            }
-            switch (align)
-            {
-                case ImageAlignEnum.LeftTop: case ImageAlignEnum.CenterTop: case ImageAlignEnum.RightTop:
-                    y = rc.Y + 1; break;
-                case ImageAlignEnum.LeftBottom: case ImageAlignEnum.CenterBottom: case ImageAlignEnum.RightBottom:
-                    y = rc.Bottom - sz.Height - 1; break;
-                default:
-                    y = rc.Y + (rc.Height - sz.Height) / 2; break;
-            }
-            return new Rectangle(x, y, sz.Width, sz.Height);
-        }
-
-        /// <summary>A new style holding the settings of this one that are set, without base.</summary>
-        internal CellStyle CloneFlat()
-        {
-            CellStyle s = new CellStyle(_grid, _name);
-            s._backColor = GetBackColor();
-            s._foreColor = GetForeColor();
-            s._font = GetFont();
-            s._textAlign = GetTextAlign();
-            s._imageAlign = GetImageAlign();
-            s._format = GetFormat();
-            s._comboList = GetComboList();
-            s._dataMap = GetDataMap();
-            s._dataType = GetDataType();
-            s._wordWrap = GetWordWrap();
-            return s;
         }
 
         /// <summary>Copies into this style each setting that is unset here and set on <paramref name="other"/>.</summary>
@@ -616,21 +415,17 @@ namespace C1.Win.C1FlexGrid
             if (!_foreColor.HasValue) _foreColor = other.GetForeColor();
             if (_font == null) _font = other.GetFont();
             if (!_textAlign.HasValue) _textAlign = other.GetTextAlign();
-            if (!_imageAlign.HasValue) _imageAlign = other.GetImageAlign();
             if (_format == null) _format = other.GetFormat();
             if (_comboList == null) _comboList = other.GetComboList();
             if (_dataMap == null) _dataMap = other.GetDataMap();
-            if (_dataType == null) _dataType = other.GetDataType();
-            if (!_wordWrap.HasValue) _wordWrap = other.GetWordWrap();
         }
     }
 
-    /// <summary>The grid's named styles: Normal, Fixed, Highlight, Focus, Alternate, EmptyArea, Subtotal0 and added ones.</summary>
-    public class CellStyleCollection : IEnumerable
+    /// <summary>The grid's named styles: Normal, Fixed, Highlight, Subtotal0 and added ones.</summary>
+    public class CellStyleCollection
     {
         private C1FlexGrid _grid;
         private Dictionary<string, CellStyle> _styles = new Dictionary<string, CellStyle>(StringComparer.OrdinalIgnoreCase);
-        private List<CellStyle> _order = new List<CellStyle>();
 
         internal CellStyleCollection(C1FlexGrid grid)
         {
@@ -639,8 +434,6 @@ namespace C1.Win.C1FlexGrid
             normal._backColor = SystemColors.Window;
             normal._foreColor = SystemColors.WindowText;
             normal._textAlign = TextAlignEnum.GeneralCenter;
-            normal._imageAlign = ImageAlignEnum.CenterCenter;
-            normal._wordWrap = false;
             CellStyle fix = Add("Fixed", normal);
             fix._backColor = SystemColors.Control;
             fix._foreColor = SystemColors.ControlText;
@@ -648,10 +441,6 @@ namespace C1.Win.C1FlexGrid
             CellStyle hi = Add("Highlight", normal);
             hi._backColor = SystemColors.Highlight;
             hi._foreColor = SystemColors.HighlightText;
-            Add("Focus", normal);
-            Add("Alternate", normal);
-            CellStyle empty = Add("EmptyArea", normal);
-            empty._backColor = SystemColors.AppWorkspace;
             CellStyle sub = Add("Subtotal0", normal);
             sub._backColor = Color.FromArgb(255, 255, 210);
             sub._foreColor = Color.Black;
@@ -660,11 +449,6 @@ namespace C1.Win.C1FlexGrid
         public CellStyle Normal { get { return this["Normal"]; } }
         public CellStyle Fixed { get { return this["Fixed"]; } }
         public CellStyle Highlight { get { return this["Highlight"]; } }
-        public CellStyle Focus { get { return this["Focus"]; } }
-        public CellStyle Alternate { get { return this["Alternate"]; } }
-        public CellStyle EmptyArea { get { return this["EmptyArea"]; } }
-
-        public int Count { get { return _order.Count; } }
 
         /// <summary>The style of that name, or null.</summary>
         public CellStyle this[string name]
@@ -674,11 +458,6 @@ namespace C1.Win.C1FlexGrid
                 CellStyle s;
                 return _styles.TryGetValue(name ?? "", out s) ? s : null;
             }
-        }
-
-        public bool Contains(string name)
-        {
-            return _styles.ContainsKey(name ?? "");
         }
 
         /// <summary>A new style based on Normal (or the existing style of that name).</summary>
@@ -695,26 +474,10 @@ namespace C1.Win.C1FlexGrid
             {
                 return s;
             }
-            s = new CellStyle(_grid, name);
+            s = new CellStyle(_grid);
             s._baseStyle = basedOn;
             _styles[name] = s;
-            _order.Add(s);
             return s;
-        }
-
-        public void Remove(string name)
-        {
-            CellStyle s = this[name];
-            if (s != null)
-            {
-                _styles.Remove(name);
-                _order.Remove(s);
-            }
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return _order.GetEnumerator();
         }
     }
 
@@ -731,16 +494,11 @@ namespace C1.Win.C1FlexGrid
         internal bool _visible = true;
         internal bool _allowEditing = true;
         internal bool _allowResizing = true;
-        internal object _userData;
 
         internal RowCol(C1FlexGrid grid)
         {
             _grid = grid;
         }
-
-        public C1FlexGrid Grid { get { return _grid; } }
-
-        public abstract int Index { get; }
 
         public bool Visible
         {
@@ -767,12 +525,6 @@ namespace C1.Win.C1FlexGrid
             set { _allowResizing = value; }
         }
 
-        public object UserData
-        {
-            get { return _userData; }
-            set { _userData = value; }
-        }
-
         /// <summary>The style of the scrollable cells of this row/column (created when first asked for).</summary>
         public CellStyle Style
         {
@@ -786,26 +538,20 @@ namespace C1.Win.C1FlexGrid
             {
                 if (_style == null)
                 {
-                    _style = new CellStyle(_grid, null);
+                    _style = new CellStyle(_grid);
                 }
                 return _style;
             }
         }
 
-        /// <summary>The style of the fixed cells of this row/column.</summary>
-        public CellStyle StyleFixed
-        {
-            get { return StyleFixedNew; }
-            set { _styleFixed = value; _grid.Invalidate(); }
-        }
-
+        /// <summary>The style of the fixed cells of this row/column (created when first asked for).</summary>
         public CellStyle StyleFixedNew
         {
             get
             {
                 if (_styleFixed == null)
                 {
-                    _styleFixed = new CellStyle(_grid, null);
+                    _styleFixed = new CellStyle(_grid);
                 }
                 return _styleFixed;
             }
@@ -829,21 +575,11 @@ namespace C1.Win.C1FlexGrid
             set { StyleNew.DataMap = value; }
         }
 
-        public TextAlignEnum TextAlign
-        {
-            get { return _style == null ? TextAlignEnum.GeneralCenter : _style.TextAlign; }
-            set { StyleNew.TextAlign = value; }
-        }
-
         public TextAlignEnum TextAlignFixed
         {
             get { return _styleFixed == null ? TextAlignEnum.LeftCenter : _styleFixed.TextAlign; }
             set { StyleFixedNew.TextAlign = value; }
         }
-
-        public abstract string Caption { get; set; }
-
-        public abstract void Move(int index);
     }
 
     /// <summary>A grid row. IsNew marks the template row at the bottom of a grid with AllowAddNew.</summary>
@@ -858,12 +594,9 @@ namespace C1.Win.C1FlexGrid
         internal int _dataIndex = -1;   // index of _dataItem in the bound list
         internal bool _isNew;           // add-new template row
         internal bool _isNode;          // subtotal row
-        internal int _nodeLevel;
         internal string _caption;
 
         internal Row(C1FlexGrid grid) : base(grid) { }
-
-        public override int Index { get { return _index; } }
 
         /// <summary>Height in pixels; -1 means Rows.DefaultSize.</summary>
         public int Height
@@ -878,8 +611,6 @@ namespace C1.Win.C1FlexGrid
         }
 
         public bool IsNew { get { return _isNew; } }
-
-        public bool IsNode { get { return _isNode; } }
 
         /// <summary>Index of the row's item in the bound list; -1 for fixed, template, subtotal and unbound rows.</summary>
         public int DataIndex { get { return _dataItem == null ? -1 : _dataIndex; } }
@@ -900,7 +631,7 @@ namespace C1.Win.C1FlexGrid
         }
 
         /// <summary>The text of the row in the first fixed column.</summary>
-        public override string Caption
+        public string Caption
         {
             get { return _caption ?? ""; }
             set
@@ -918,11 +649,6 @@ namespace C1.Win.C1FlexGrid
         {
             _grid.Clear(flags, _index, 0, _index, _grid.Cols.Count - 1);
         }
-
-        public override void Move(int index)
-        {
-            _grid.Rows.Move(_index, index);
-        }
     }
 
     /// <summary>A grid column. Name identifies it (Cols["name"]); a bound column shows the field of that name.</summary>
@@ -937,7 +663,7 @@ namespace C1.Win.C1FlexGrid
 
         internal Column(C1FlexGrid grid) : base(grid) { }
 
-        public override int Index { get { return _index; } }
+        public int Index { get { return _index; } }
 
         public string Name
         {
@@ -945,7 +671,7 @@ namespace C1.Win.C1FlexGrid
             set { _name = value ?? ""; _grid.OnColumnNameChanged(this); }
         }
 
-        /// <summary>Width in pixels; -1 means Cols.DefaultSize.</summary>
+        /// <summary>Width in pixels; -1 means ColumnCollection.DefaultSize.</summary>
         public int Width
         {
             get { return _width; }
@@ -954,7 +680,7 @@ namespace C1.Win.C1FlexGrid
 
         public int WidthDisplay
         {
-            get { return _visible ? (_width < 0 ? _grid.Cols.DefaultSize : _width) : 0; }
+            get { return _visible ? (_width < 0 ? ColumnCollection.DefaultSize : _width) : 0; }
         }
 
         /// <summary>Type of the values: SetData converts what it is given to this type.</summary>
@@ -964,11 +690,8 @@ namespace C1.Win.C1FlexGrid
             set { _dataType = value; _grid.Invalidate(); }
         }
 
-        /// <summary>The name of the bound field, or "" for an unbound column.</summary>
-        public string DataField { get { return _prop == null ? "" : _prop.Name; } }
-
         /// <summary>The text of the column in the first fixed row.</summary>
-        public override string Caption
+        public string Caption
         {
             get { return _caption ?? ""; }
             set
@@ -986,9 +709,9 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        public override void Move(int index)
+        public void Move(int index)
         {
-            _grid.Cols.Move(_index, index);
+            _grid.MoveCol(_index, index);
         }
     }
 
@@ -1032,19 +755,9 @@ namespace C1.Win.C1FlexGrid
             return _grid.AddRow();
         }
 
-        public Row Insert(int index)
-        {
-            return _grid.InsertRow(index);
-        }
-
         public void Remove(int index)
         {
             _grid.RemoveRow(index);
-        }
-
-        public void Move(int indexOld, int indexNew)
-        {
-            _grid.MoveRow(indexOld, indexNew);
         }
 
         public IEnumerator GetEnumerator()
@@ -1057,7 +770,9 @@ namespace C1.Win.C1FlexGrid
     public class ColumnCollection : IEnumerable
     {
         private C1FlexGrid _grid;
-        internal int _defaultSize = 64;
+
+        /// <summary>Width of columns whose Width is -1.</summary>
+        internal const int DefaultSize = 64;
 
         internal ColumnCollection(C1FlexGrid grid)
         {
@@ -1088,13 +803,6 @@ namespace C1.Win.C1FlexGrid
             set { _grid._fixedCols = Math.Max(0, value); if (Count < _grid._fixedCols) Count = _grid._fixedCols; _grid.OnLayoutChanged(); }
         }
 
-        /// <summary>Width of columns whose Width is -1.</summary>
-        public int DefaultSize
-        {
-            get { return _defaultSize; }
-            set { _defaultSize = Math.Max(1, value); _grid.OnLayoutChanged(); }
-        }
-
         /// <summary>Index of the column with that Name (case-insensitive), or -1.</summary>
         public int IndexOf(string name)
         {
@@ -1118,31 +826,6 @@ namespace C1.Win.C1FlexGrid
                 }
             }
             return -1;
-        }
-
-        public bool Contains(string name)
-        {
-            return IndexOf(name) >= 0;
-        }
-
-        public Column Add()
-        {
-            return _grid.InsertCol(Count);
-        }
-
-        public Column Insert(int index)
-        {
-            return _grid.InsertCol(index);
-        }
-
-        public void Remove(int index)
-        {
-            _grid.RemoveCol(index);
-        }
-
-        public void Move(int indexOld, int indexNew)
-        {
-            _grid.MoveCol(indexOld, indexNew);
         }
 
         public IEnumerator GetEnumerator()

@@ -104,8 +104,7 @@ namespace jp.co.alritor.control.MdImgPanel
             if (image == null) return Size.Empty;
             double w = image.Width * zoom / 100d;
             double h = image.Height * zoom / 100d;
-            int border = BorderStyle == BorderStyle.Fixed3D ? SystemInformation.Border3DSize.Width
-                : BorderStyle == BorderStyle.FixedSingle ? SystemInformation.BorderSize.Width : 0;
+            int border = BorderStyle == BorderStyle.FixedSingle ? SystemInformation.BorderSize.Width : 0;
             int room = Width - 2 * border;
             if (h > Height - 2 * border) room -= SystemInformation.VerticalScrollBarWidth;
             if (w > room && w <= Width && room > 0)

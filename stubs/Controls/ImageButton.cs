@@ -1,8 +1,8 @@
 // Stands in for the outside control System.Windows.Forms.ImageButton (an image button that is not
 // part of this repo), written from its callers: 002 CtlHeader(.Designer), FrmMain, CtlTelTempo(.Designer),
 // CtlBudgeting(.Designer) and FrmItem. They create it in designers with BeginInit/EndInit through
-// ISupportInitialize, set NormalImage/DownImage/HoverImage and DialogResult, change Enabled, listen
-// to Click and call PerformClick. Only those members are added to what PictureBox already has.
+// ISupportInitialize, set NormalImage/DownImage/HoverImage (always null) and DialogResult, change Enabled,
+// listen to Click and call PerformClick. Only those members are added to what PictureBox already has.
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -10,19 +10,15 @@ using System.Drawing.Imaging;
 namespace System.Windows.Forms
 {
     /// <summary>
-    /// A picture box that acts as a button: it shows NormalImage, HoverImage while the mouse is over
-    /// it (NormalImage when HoverImage is null) and DownImage while the left button is held down.
-    /// A disabled button shows a greyed copy of NormalImage.
+    /// A picture box that acts as a button: it shows NormalImage, and DownImage while the left button
+    /// is held down. A disabled button shows a greyed copy of NormalImage.
     /// </summary>
-    public class ImageButton : PictureBox, IButtonControl
+    public class ImageButton : PictureBox
     {
         private Image normalImage;
-        private Image hoverImage;
         private Image downImage;
         private Image disabledImage;
-        private bool hover;
         private bool down;
-        private bool isDefault;
         private DialogResult dialogResult = DialogResult.None;
 
         /// <summary>The image shown when the mouse is neither over nor pressing the button.</summary>
@@ -42,15 +38,11 @@ namespace System.Windows.Forms
             }
         }
 
-        /// <summary>The image shown while the mouse is over the button; null shows NormalImage.</summary>
+        /// <summary>Every designer sets it to null: no image of its own while the mouse is over the button.</summary>
         [DefaultValue(null)]
-        public Image HoverImage
-        {
-            get { return hoverImage; }
-            set { hoverImage = value; UpdateImage(); }
-        }
+        public Image HoverImage { get; set; }
 
-        /// <summary>The image shown while the left mouse button is down on the button; null shows the hover or normal image.</summary>
+        /// <summary>The image shown while the left mouse button is down on the button; null shows the normal image.</summary>
         [DefaultValue(null)]
         public Image DownImage
         {
@@ -64,17 +56,6 @@ namespace System.Windows.Forms
         {
             get { return dialogResult; }
             set { dialogResult = value; }
-        }
-
-        /// <summary>True while a form has made this its accept button.</summary>
-        public bool IsDefault
-        {
-            get { return isDefault; }
-        }
-
-        public void NotifyDefault(bool value)
-        {
-            isDefault = value;
         }
 
         /// <summary>Raises Click as a mouse click would, when the button is enabled.</summary>
@@ -99,16 +80,8 @@ namespace System.Windows.Forms
             }
         }
 
-        protected override void OnMouseEnter(EventArgs e)
-        {
-            hover = true;
-            UpdateImage();
-            base.OnMouseEnter(e);
-        }
-
         protected override void OnMouseLeave(EventArgs e)
         {
-            hover = false;
             down = false;
             UpdateImage();
             base.OnMouseLeave(e);
@@ -138,7 +111,6 @@ namespace System.Windows.Forms
         {
             if (!Enabled)
             {
-                hover = false;
                 down = false;
             }
             UpdateImage();
@@ -166,10 +138,6 @@ namespace System.Windows.Forms
             else if (down && downImage != null)
             {
                 shown = downImage;
-            }
-            else if ((hover || down) && hoverImage != null)
-            {
-                shown = hoverImage;
             }
             else
             {

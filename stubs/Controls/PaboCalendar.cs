@@ -2,8 +2,9 @@
 // repo), written from its only caller, 002 FrmItem: the MonthCalendar with ActiveMonth, the style
 // objects its designer sets (Header, Footer, Month, Weekdays, Weeknumbers), date colouring through
 // AddDateInfo/ResetDateInfo and DateItem, ClearSelection, and the events DayClick, DayRender,
-// DaySelected and FooterClick. MinDate and MaxDate are kept but do not limit the calendar: FrmItem's
-// designer fixes MaxDate at 2024-10-31, and FrmItem itself refuses days after today.
+// DaySelected and FooterClick (FrmItem reads only DayClick's Date). MinDate and MaxDate are kept but do
+// not limit the calendar: FrmItem's designer fixes MaxDate at 2024-10-31, and FrmItem itself refuses
+// days after today.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -12,9 +13,9 @@ using System.Windows.Forms;
 
 namespace Pabo.Calendar
 {
+    /// <summary>One: a click selects the day.</summary>
     public enum mcSelectionMode
     {
-        None,
         One
     }
 
@@ -39,68 +40,27 @@ namespace Pabo.Calendar
         public MouseButtons Button { get { return button; } }
     }
 
-    /// <summary>Raised after a day cell is drawn, so a handler can draw more on it.</summary>
+    /// <summary>Raised after a day cell is drawn (FrmItem's handler reads nothing from it).</summary>
     public class DayRenderEventArgs : EventArgs
     {
-        private readonly Graphics graphics;
-        private readonly Rectangle rectangle;
-        private readonly DateTime date;
-
-        public DayRenderEventArgs(Graphics graphics, Rectangle rectangle, DateTime date)
-        {
-            this.graphics = graphics;
-            this.rectangle = rectangle;
-            this.date = date;
-        }
-
-        public Graphics Graphics { get { return graphics; } }
-        public Rectangle Rectangle { get { return rectangle; } }
-        public DateTime Date { get { return date; } }
     }
 
-    /// <summary>The days selected after a click.</summary>
+    /// <summary>Raised when a click selects a day (FrmItem's handler reads nothing from it).</summary>
     public class DaySelectedEventArgs : EventArgs
     {
-        private readonly DateTime[] days;
-
-        public DaySelectedEventArgs(DateTime[] days)
-        {
-            this.days = days;
-        }
-
-        public DateTime[] Days { get { return days; } }
     }
 
-    /// <summary>A click on a part of the calendar such as the footer.</summary>
+    /// <summary>A click on the footer (FrmItem's handler reads nothing from it).</summary>
     public class ClickEventArgs : EventArgs
     {
-        private readonly MouseButtons button;
-
-        public ClickEventArgs(MouseButtons button)
-        {
-            this.button = button;
-        }
-
-        public MouseButtons Button { get { return button; } }
     }
 
     /// <summary>A day with its own background colour, given to MonthCalendar.AddDateInfo.</summary>
     public class DateItem
     {
-        private DateTime date;
-        private Color backColor1 = Color.Empty;
+        public DateTime Date { get; set; }
 
-        public DateTime Date
-        {
-            get { return date; }
-            set { date = value; }
-        }
-
-        public Color BackColor1
-        {
-            get { return backColor1; }
-            set { backColor1 = value; }
-        }
+        public Color BackColor1 { get; set; }
     }
 
     /// <summary>The month shown. Setting Month or Year redraws the calendar.</summary>
@@ -120,7 +80,6 @@ namespace Pabo.Calendar
             get { return month; }
             set
             {
-                if (value < 1 || value > 12) throw new ArgumentOutOfRangeException("value");
                 month = value;
                 owner.Invalidate();
             }
@@ -131,7 +90,6 @@ namespace Pabo.Calendar
             get { return year; }
             set
             {
-                if (value < 1 || value > 9998) throw new ArgumentOutOfRangeException("value");
                 year = value;
                 owner.Invalidate();
             }
@@ -140,51 +98,35 @@ namespace Pabo.Calendar
 
     public class HeaderProperties
     {
-        private Color backColor1 = SystemColors.ActiveCaption;
-        private Color textColor = SystemColors.ActiveCaptionText;
-        private Font font;
-
-        public Color BackColor1 { get { return backColor1; } set { backColor1 = value; } }
-        public Color TextColor { get { return textColor; } set { textColor = value; } }
-        public Font Font { get { return font; } set { font = value; } }
+        public Color BackColor1 { get; set; } = SystemColors.ActiveCaption;
+        public Color TextColor { get; set; } = SystemColors.ActiveCaptionText;
+        public Font Font { get; set; }
     }
 
     public class FooterProperties
     {
-        private Color backColor1 = SystemColors.Control;
-        private Font font;
-
-        public Color BackColor1 { get { return backColor1; } set { backColor1 = value; } }
-        public Font Font { get { return font; } set { font = value; } }
+        public Color BackColor1 { get; set; } = SystemColors.Control;
+        public Font Font { get; set; }
     }
 
     /// <summary>The weekday names row: BackColor1 fills it, BackColor2 draws the line under it.</summary>
     public class WeekdayProperties
     {
-        private Color backColor1 = SystemColors.Window;
-        private Color backColor2 = SystemColors.ControlDark;
-        private Color textColor = SystemColors.WindowText;
-        private Font font;
-
-        public Color BackColor1 { get { return backColor1; } set { backColor1 = value; } }
-        public Color BackColor2 { get { return backColor2; } set { backColor2 = value; } }
-        public Color TextColor { get { return textColor; } set { textColor = value; } }
-        public Font Font { get { return font; } set { font = value; } }
+        public Color BackColor1 { get; set; } = SystemColors.Window;
+        public Color BackColor2 { get; set; } = SystemColors.ControlDark;
+        public Color TextColor { get; set; } = SystemColors.WindowText;
+        public Font Font { get; set; }
     }
 
     /// <summary>Week numbers are not drawn; the font is kept for the designer.</summary>
     public class WeeknumberProperties
     {
-        private Font font;
-
-        public Font Font { get { return font; } set { font = value; } }
+        public Font Font { get; set; }
     }
 
     public class MonthColors
     {
-        private Color backColor1 = SystemColors.Window;
-
-        public Color BackColor1 { get { return backColor1; } set { backColor1 = value; } }
+        public Color BackColor1 { get; set; } = SystemColors.Window;
     }
 
     /// <summary>The day grid: Colors.BackColor1 fills it, DateFont draws the day numbers,
@@ -192,14 +134,11 @@ namespace Pabo.Calendar
     public class MonthProperties
     {
         private readonly MonthColors colors = new MonthColors();
-        private Image backgroundImage;
-        private Font dateFont;
-        private Font textFont;
 
         public MonthColors Colors { get { return colors; } }
-        public Image BackgroundImage { get { return backgroundImage; } set { backgroundImage = value; } }
-        public Font DateFont { get { return dateFont; } set { dateFont = value; } }
-        public Font TextFont { get { return textFont; } set { textFont = value; } }
+        public Image BackgroundImage { get; set; }
+        public Font DateFont { get; set; }
+        public Font TextFont { get; set; }
     }
 
     /// <summary>
@@ -221,10 +160,6 @@ namespace Pabo.Calendar
         private CultureInfo culture = CultureInfo.CurrentCulture;
         private Color borderColor = SystemColors.ControlDark;
         private ButtonBorderStyle borderStyle = ButtonBorderStyle.Solid;
-        private mcSelectionMode selectionMode = mcSelectionMode.One;
-        private ImageList imageList;
-        private DateTime minDate = DateTime.MinValue;
-        private DateTime maxDate = DateTime.MaxValue;
         private DateTime? selected;
 
         public event DayClickEventHandler DayClick;
@@ -255,10 +190,10 @@ namespace Pabo.Calendar
 
         public Color BorderColor { get { return borderColor; } set { borderColor = value; Invalidate(); } }
         public ButtonBorderStyle BorderStyle { get { return borderStyle; } set { borderStyle = value; Invalidate(); } }
-        public mcSelectionMode SelectionMode { get { return selectionMode; } set { selectionMode = value; } }
-        public ImageList ImageList { get { return imageList; } set { imageList = value; } }
-        public DateTime MinDate { get { return minDate; } set { minDate = value; } }
-        public DateTime MaxDate { get { return maxDate; } set { maxDate = value; } }
+        public mcSelectionMode SelectionMode { get; set; }
+        public ImageList ImageList { get; set; }
+        public DateTime MinDate { get; set; }
+        public DateTime MaxDate { get; set; }
 
         /// <summary>Colours DateItem.Date with DateItem.BackColor1. A later item for the same day wins.</summary>
         public void AddDateInfo(DateItem item)
@@ -397,7 +332,7 @@ namespace Pabo.Calendar
                     using (Pen p = new Pen(header.BackColor1)) g.DrawRectangle(p, inner.X, inner.Y, inner.Width - 1, inner.Height - 1);
                 }
                 using (SolidBrush b = new SolidBrush(text)) g.DrawString(d.ToString(culture), DateFont, b, c, center);
-                if (DayRender != null) DayRender(this, new DayRenderEventArgs(g, c, day));
+                if (DayRender != null) DayRender(this, new DayRenderEventArgs());
             }
 
             // Footer: today's date.
@@ -426,7 +361,7 @@ namespace Pabo.Calendar
             }
             if (footerRect.Contains(e.Location))
             {
-                if (FooterClick != null) FooterClick(this, new ClickEventArgs(e.Button));
+                if (FooterClick != null) FooterClick(this, new ClickEventArgs());
                 return;
             }
             if (!gridRect.Contains(e.Location) || gridRect.Width <= 0 || gridRect.Height <= 0) return;
@@ -437,12 +372,9 @@ namespace Pabo.Calendar
             if (d < 1 || d > DateTime.DaysInMonth(activeMonth.Year, activeMonth.Month)) return;
 
             DateTime day = new DateTime(activeMonth.Year, activeMonth.Month, d);
-            if (selectionMode == mcSelectionMode.One)
-            {
-                selected = day;
-                Invalidate();
-                if (DaySelected != null) DaySelected(this, new DaySelectedEventArgs(new DateTime[] { day }));
-            }
+            selected = day;
+            Invalidate();
+            if (DaySelected != null) DaySelected(this, new DaySelectedEventArgs());
             if (DayClick != null) DayClick(this, new DayClickEventArgs(day.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), e.Button));
         }
 

@@ -23,30 +23,14 @@ namespace CrystalDecisions.CrystalReports.Engine
         /// </summary>
         public void SetDataSource(DataSet dataSet)
         {
-            if (dataSet == null)
-            {
-                throw new ArgumentNullException("dataSet");
-            }
             _dataSource = dataSet;
         }
 
         /// <summary>
-        /// Sets a parameter. Setting the same name again replaces its value and keeps its place.
+        /// Sets a parameter (the callers set each name once, on a new report).
         /// </summary>
         public void SetParameterValue(string name, object val)
         {
-            if (string.IsNullOrEmpty(name))
-            {
-                throw new ArgumentException("パラメータ名がありません。", "name");
-            }
-            for (int i = 0; i < _parameters.Count; i++)
-            {
-                if (_parameters[i].Key == name)
-                {
-                    _parameters[i] = new KeyValuePair<string, object>(name, val);
-                    return;
-                }
-            }
             _parameters.Add(new KeyValuePair<string, object>(name, val));
         }
 
@@ -59,7 +43,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         }
 
         /// <summary>
-        /// The parameters in the order they were first set.
+        /// The parameters in the order they were set.
         /// </summary>
         public IList<KeyValuePair<string, object>> ParameterValues
         {

@@ -18,14 +18,7 @@ namespace JRO
         {
             string source = OleDbConnection.MapPath(OleDbConnection.GetDataSource(SourceConnection));
             string dest = OleDbConnection.MapPath(OleDbConnection.GetDataSource(Destconnection));
-            if (string.IsNullOrEmpty(source) || !File.Exists(source))
-            {
-                throw new COMException("Could not find file '" + source + "'.", unchecked((int)0x80004005));
-            }
-            if (string.IsNullOrEmpty(dest) || File.Exists(dest))
-            {
-                throw new COMException("Database already exists: '" + dest + "'.", unchecked((int)0x80004005));
-            }
+            // a missing source (FailIfMissing) and an existing destination (VACUUM INTO) fail in SQLite
             SqliteConnectionStringBuilder b = new SqliteConnectionStringBuilder();
             b.DataSource = source;
             b.FailIfMissing = true;
@@ -44,10 +37,6 @@ namespace JRO
                 catch (SqliteException e)
                 {
                     throw new COMException(e.Message, unchecked((int)0x80004005));
-                }
-                finally
-                {
-                    c.Close();
                 }
             }
         }

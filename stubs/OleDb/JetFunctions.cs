@@ -1,6 +1,6 @@
 // Stand-in for the Jet expression service functions the program's SQL uses (Jet OLE DB provider),
 // registered as SQLite functions for the System.Data.OleDb replacement in this folder:
-//   Format(value, 'yyyy/mm/dd') and the other VBA-style date formats (y, m, d, h, n, s, q, w tokens)
+//   Format(date, 'yyyy/mm/dd') and the other VBA-style date formats made of the yyyy, mm and dd tokens
 //   LIKE with Jet's ANSI-92 wildcards as the OLE DB provider reads them: % any run, _ one character,
 //   [abc] / [a-z] a set, [!a-z] not in the set; case-insensitive like Jet's text comparison.
 using System;
@@ -14,134 +14,44 @@ namespace System.Data.OleDb
 {
     internal static class JetFunctions
     {
-        private static bool registered;
-
+        /// <summary>Called once, by OleDbConnection's static constructor.</summary>
         public static void Register()
         {
-            lock (typeof(JetFunctions))
-            {
-                if (registered)
-                {
-                    return;
-                }
-                SqliteFunction.RegisterFunction(typeof(JetFormatFunction));
-                SqliteFunction.RegisterFunction(typeof(JetLikeFunction));
-                registered = true;
-            }
+            SqliteFunction.RegisterFunction(typeof(JetFormatFunction));
+            SqliteFunction.RegisterFunction(typeof(JetLikeFunction));
         }
 
         #region Format
+        /// <summary>Jet's Format of a stored date; any other value is given back as text.</summary>
         public static object Format(object value, object format)
         {
             if (value == null || value is DBNull)
             {
                 return null;
             }
-            string fmt = format == null || format is DBNull ? string.Empty : Convert.ToString(format, CultureInfo.InvariantCulture);
             DateTime d;
-            if (value is DateTime)
-            {
-                return FormatDate((DateTime)value, fmt);
-            }
             string s = value as string;
             if (s != null && JetDate.TryParseStored(s, out d))
             {
-                return FormatDate(d, fmt);
-            }
-            if (value is long || value is int || value is double || value is decimal)
-            {
-                if (fmt.Length == 0)
-                {
-                    return Convert.ToString(value, CultureInfo.CurrentCulture);
-                }
-                return Convert.ToDecimal(value, CultureInfo.InvariantCulture).ToString(fmt, CultureInfo.CurrentCulture);
+                return FormatDate(d, Convert.ToString(format, CultureInfo.InvariantCulture));
             }
             return Convert.ToString(value, CultureInfo.CurrentCulture);
         }
 
-        /// <summary>VBA user-defined date format: letters are tokens, anything else is copied.</summary>
+        /// <summary>VBA user-defined date format: runs of y (yy, yyyy), m (m, mm) and d (d, dd) are tokens, anything else is copied.</summary>
         public static string FormatDate(DateTime d, string f)
         {
-            if (f.Length == 0)
-            {
-                return d.TimeOfDay == TimeSpan.Zero ? d.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture)
-                                                    : d.ToString("yyyy/MM/dd H:mm:ss", CultureInfo.InvariantCulture);
-            }
-            DateTimeFormatInfo dfi = CultureInfo.CurrentCulture.DateTimeFormat;
             StringBuilder sb = new StringBuilder();
-            bool afterHour = false;
             int i = 0;
             while (i < f.Length)
             {
-                char c = f[i];
-                if (c == '"')
-                {
-                    int end = f.IndexOf('"', i + 1);
-                    if (end < 0) end = f.Length;
-                    sb.Append(f, i + 1, end - i - 1);
-                    i = end + 1;
-                    continue;
-                }
-                if (c == '\\' && i + 1 < f.Length)
-                {
-                    sb.Append(f[i + 1]);
-                    i += 2;
-                    continue;
-                }
-                char lc = char.ToLowerInvariant(c);
+                char lc = char.ToLowerInvariant(f[i]);
                 int n = 1;
-                while (i + n < f.Length && char.ToLowerInvariant(f[i + n]) == lc && "ymdhnsqw".IndexOf(lc) >= 0) n++;
-                switch (lc)
-                {
-                    case 'y':
-                        if (n >= 3) sb.Append(d.Year.ToString("0000", CultureInfo.InvariantCulture));
-                        else if (n == 2) sb.Append((d.Year % 100).ToString("00", CultureInfo.InvariantCulture));
-                        else sb.Append(d.DayOfYear.ToString(CultureInfo.InvariantCulture));
-                        afterHour = false;
-                        break;
-                    case 'm':
-                        if (n <= 2 && afterHour)
-                        {
-                            sb.Append(d.Minute.ToString(n == 2 ? "00" : "0", CultureInfo.InvariantCulture));
-                        }
-                        else if (n >= 4) sb.Append(dfi.GetMonthName(d.Month));
-                        else if (n == 3) sb.Append(dfi.GetAbbreviatedMonthName(d.Month));
-                        else sb.Append(d.Month.ToString(n == 2 ? "00" : "0", CultureInfo.InvariantCulture));
-                        afterHour = false;
-                        break;
-                    case 'd':
-                        if (n >= 6) sb.Append(d.ToString(dfi.LongDatePattern, dfi));
-                        else if (n == 5) sb.Append(d.ToString(dfi.ShortDatePattern, dfi));
-                        else if (n == 4) sb.Append(dfi.GetDayName(d.DayOfWeek));
-                        else if (n == 3) sb.Append(dfi.GetAbbreviatedDayName(d.DayOfWeek));
-                        else sb.Append(d.Day.ToString(n == 2 ? "00" : "0", CultureInfo.InvariantCulture));
-                        afterHour = false;
-                        break;
-                    case 'h':
-                        sb.Append(d.Hour.ToString(n >= 2 ? "00" : "0", CultureInfo.InvariantCulture));
-                        afterHour = true;
-                        break;
-                    case 'n':
-                        sb.Append(d.Minute.ToString(n >= 2 ? "00" : "0", CultureInfo.InvariantCulture));
-                        afterHour = false;
-                        break;
-                    case 's':
-                        sb.Append(d.Second.ToString(n >= 2 ? "00" : "0", CultureInfo.InvariantCulture));
-                        afterHour = false;
-                        break;
-                    case 'q':
-                        sb.Append(((d.Month - 1) / 3 + 1).ToString(CultureInfo.InvariantCulture));
-                        afterHour = false;
-                        break;
-                    case 'w':
-                        if (n >= 2) sb.Append(CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(d, CalendarWeekRule.FirstDay, DayOfWeek.Sunday).ToString(CultureInfo.InvariantCulture));
-                        else sb.Append(((int)d.DayOfWeek + 1).ToString(CultureInfo.InvariantCulture));
-                        afterHour = false;
-                        break;
-                    default:
-                        sb.Append(c);
-                        break;
-                }
+                while (i + n < f.Length && char.ToLowerInvariant(f[i + n]) == lc) n++;
+                if (lc == 'y') sb.Append(n >= 3 ? d.Year.ToString("0000", CultureInfo.InvariantCulture) : (d.Year % 100).ToString("00", CultureInfo.InvariantCulture));
+                else if (lc == 'm') sb.Append(d.Month.ToString(n == 2 ? "00" : "0", CultureInfo.InvariantCulture));
+                else if (lc == 'd') sb.Append(d.Day.ToString(n == 2 ? "00" : "0", CultureInfo.InvariantCulture));
+                else sb.Append(f, i, n);
                 i += n;
             }
             return sb.ToString();
@@ -250,8 +160,7 @@ namespace System.Data.OleDb
             {
                 return null;
             }
-            string v = value is DateTime ? JetDate.ToStorage((DateTime)value) : Convert.ToString(value, CultureInfo.InvariantCulture);
-            return JetFunctions.Like(v, Convert.ToString(pattern, CultureInfo.InvariantCulture)) ? 1L : 0L;
+            return JetFunctions.Like(Convert.ToString(value, CultureInfo.InvariantCulture), Convert.ToString(pattern, CultureInfo.InvariantCulture)) ? 1L : 0L;
         }
     }
 }

@@ -4,9 +4,7 @@
 //   @name parameters       -> @pN, one per distinct name in order of first appearance (Jet binds the
 //                             OLE DB parameters by position to the distinct names); '?' -> its own @pN
 //   SELECT @@IDENTITY      -> last_insert_rowid() of the connection
-//   #yyyy-MM-dd[ HH:mm:ss]# and #yyyy/MM/dd# / #MM/dd/yyyy# date literals -> 'yyyy-MM-dd HH:mm:ss'
-//   "text"                 -> 'text' (Jet reads double quotes as a string literal)
-//   a & b                  -> a || b (Jet string concatenation)
+//   #yyyy-MM-dd[ HH:mm:ss]# date literals -> 'yyyy-MM-dd HH:mm:ss'
 //   [SELECT ...]. AS T     -> (SELECT ...) AS T (Jet's bracketed derived table)
 //   (SELECT ...) UNION (SELECT ...) ORDER BY ... -> the parentheses around UNION members are dropped
 //   SELECT T3.X FROM (SELECT T3.X FROM T AS T3) AS T1 -> T1.X (Jet resolves the inner alias outside)
@@ -101,10 +99,6 @@ namespace System.Data.OleDb
                 {
                     t.Text = ")";
                 }
-                else if (t.Kind == K.Punct && t.Text == "&")
-                {
-                    t.Text = "||";
-                }
             }
 
             StripUnionParens(toks);
@@ -146,18 +140,6 @@ namespace System.Data.OleDb
                 {
                     i = EndOfQuoted(s, i, '\'');
                     toks.Add(new Tok(K.Str, s.Substring(start, i - start)));
-                }
-                else if (c == '"')
-                {
-                    i = EndOfQuoted(s, i, '"');
-                    string body = s.Substring(start + 1, Math.Max(0, i - start - 2)).Replace("\"\"", "\"");
-                    toks.Add(new Tok(K.Str, "'" + body.Replace("'", "''") + "'"));
-                }
-                else if (c == '`')
-                {
-                    int end = s.IndexOf('`', i + 1);
-                    i = end < 0 ? s.Length : end + 1;
-                    toks.Add(new Tok(K.QIdent, s.Substring(start, i - start)));
                 }
                 else if (c == '[')
                 {
@@ -251,17 +233,8 @@ namespace System.Data.OleDb
                 }
                 else
                 {
-                    string two = i + 1 < s.Length ? s.Substring(i, 2) : null;
-                    if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "||")
-                    {
-                        i += 2;
-                        toks.Add(new Tok(K.Punct, two));
-                    }
-                    else
-                    {
-                        i++;
-                        toks.Add(new Tok(K.Punct, c.ToString()));
-                    }
+                    i++;
+                    toks.Add(new Tok(K.Punct, c.ToString()));
                 }
             }
             return toks;
@@ -293,20 +266,8 @@ namespace System.Data.OleDb
 
         private static bool TryParseJetDate(string text, out DateTime d)
         {
-            text = text.Trim();
-            string[] isoForms = {
-                "yyyy-M-d", "yyyy-M-d H:m:s", "yyyy-M-d H:m", "yyyy/M/d", "yyyy/M/d H:m:s", "yyyy/M/d H:m",
-                "M/d/yyyy", "M/d/yyyy H:m:s", "M/d/yyyy H:m", "M-d-yyyy", "H:m:s", "H:m" };
-            if (DateTime.TryParseExact(text, isoForms, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d))
-            {
-                if (d.Year == 1 && d.Month == 1 && d.Day == 1 && text.IndexOf('/') < 0 && text.IndexOf('-') < 0)
-                {
-                    // a time alone is a time on Jet's day zero
-                    d = new DateTime(1899, 12, 30) + d.TimeOfDay;
-                }
-                return true;
-            }
-            return false;
+            string[] isoForms = { "yyyy-M-d", "yyyy-M-d H:m:s" };
+            return DateTime.TryParseExact(text.Trim(), isoForms, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out d);
         }
         #endregion
 
@@ -514,7 +475,7 @@ namespace System.Data.OleDb
 
         private static string Unquote(string name)
         {
-            if (name.Length >= 2 && ((name[0] == '[' && name[name.Length - 1] == ']') || (name[0] == '`' && name[name.Length - 1] == '`')))
+            if (name.Length >= 2 && name[0] == '[' && name[name.Length - 1] == ']')
             {
                 return name.Substring(1, name.Length - 2);
             }

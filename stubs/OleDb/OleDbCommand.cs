@@ -16,37 +16,10 @@ using Mono.Data.Sqlite;
 namespace System.Data.OleDb
 {
     /// <summary>A Jet SQL statement to run against a book file.</summary>
-    public sealed class OleDbCommand : DbCommand, ICloneable
+    public sealed class OleDbCommand : DbCommand
     {
         private string commandText = string.Empty;
-        private CommandType commandType = CommandType.Text;
-        private int commandTimeout = 30;
-        private OleDbConnection connection;
-        private OleDbTransaction transaction;
         private readonly OleDbParameterCollection parameters = new OleDbParameterCollection();
-        private UpdateRowSource updatedRowSource = UpdateRowSource.Both;
-        private bool designTimeVisible = true;
-
-        public OleDbCommand()
-        {
-        }
-
-        public OleDbCommand(string cmdText)
-        {
-            this.commandText = cmdText ?? string.Empty;
-        }
-
-        public OleDbCommand(string cmdText, OleDbConnection connection)
-            : this(cmdText)
-        {
-            this.connection = connection;
-        }
-
-        public OleDbCommand(string cmdText, OleDbConnection connection, OleDbTransaction transaction)
-            : this(cmdText, connection)
-        {
-            this.transaction = transaction;
-        }
 
         public override string CommandText
         {
@@ -54,83 +27,42 @@ namespace System.Data.OleDb
             set { commandText = value ?? string.Empty; }
         }
 
-        public override int CommandTimeout
-        {
-            get { return commandTimeout; }
-            set { commandTimeout = value; }
-        }
+        public override int CommandTimeout { get; set; } = 30;
 
-        public override CommandType CommandType
-        {
-            get { return commandType; }
-            set { commandType = value; }
-        }
+        /// <summary>Always Text here (Jet SQL).</summary>
+        public override CommandType CommandType { get; set; } = CommandType.Text;
 
-        public new OleDbConnection Connection
-        {
-            get { return connection; }
-            set { connection = value; }
-        }
+        public new OleDbConnection Connection { get; set; }
 
         public new OleDbParameterCollection Parameters { get { return parameters; } }
 
-        public new OleDbTransaction Transaction
-        {
-            get { return transaction; }
-            set { transaction = value; }
-        }
+        public new OleDbTransaction Transaction { get; set; }
 
-        public override bool DesignTimeVisible
-        {
-            get { return designTimeVisible; }
-            set { designTimeVisible = value; }
-        }
+        public override bool DesignTimeVisible { get; set; } = true;
 
-        public override UpdateRowSource UpdatedRowSource
-        {
-            get { return updatedRowSource; }
-            set { updatedRowSource = value; }
-        }
+        public override UpdateRowSource UpdatedRowSource { get; set; } = UpdateRowSource.Both;
 
         protected override DbConnection DbConnection
         {
-            get { return connection; }
-            set { connection = (OleDbConnection)value; }
+            get { return Connection; }
+            set { Connection = (OleDbConnection)value; }
         }
 
         protected override DbParameterCollection DbParameterCollection { get { return parameters; } }
 
         protected override DbTransaction DbTransaction
         {
-            get { return transaction; }
-            set { transaction = (OleDbTransaction)value; }
+            get { return Transaction; }
+            set { Transaction = (OleDbTransaction)value; }
         }
 
         public override void Cancel()
         {
         }
 
-        public object Clone()
-        {
-            OleDbCommand c = new OleDbCommand(commandText, connection, transaction);
-            c.commandType = commandType;
-            c.commandTimeout = commandTimeout;
-            c.updatedRowSource = updatedRowSource;
-            foreach (OleDbParameter p in parameters)
-            {
-                c.parameters.Add((OleDbParameter)p.Clone());
-            }
-            return c;
-        }
-
-        public new OleDbParameter CreateParameter()
-        {
-            return new OleDbParameter();
-        }
-
         protected override DbParameter CreateDbParameter()
         {
-            return CreateParameter();
+            return new OleDbParameter();
         }
 
         public override void Prepare()
@@ -139,8 +71,7 @@ namespace System.Data.OleDb
 
         public override int ExecuteNonQuery()
         {
-            JetSql sql;
-            using (SqliteCommand cmd = Build(out sql))
+            using (SqliteCommand cmd = Build())
             {
                 try
                 {
@@ -155,7 +86,7 @@ namespace System.Data.OleDb
 
         public override object ExecuteScalar()
         {
-            using (OleDbDataReader r = ExecuteReader(CommandBehavior.Default))
+            using (DbDataReader r = ExecuteDbDataReader(CommandBehavior.Default))
             {
                 if (!r.Read() || r.FieldCount == 0)
                 {
@@ -165,15 +96,9 @@ namespace System.Data.OleDb
             }
         }
 
-        public new OleDbDataReader ExecuteReader()
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            return ExecuteReader(CommandBehavior.Default);
-        }
-
-        public new OleDbDataReader ExecuteReader(CommandBehavior behavior)
-        {
-            JetSql sql;
-            SqliteCommand cmd = Build(out sql);
+            SqliteCommand cmd = Build();
             SqliteDataReader r;
             try
             {
@@ -184,17 +109,13 @@ namespace System.Data.OleDb
                 cmd.Dispose();
                 throw OleDbException.From(e, commandText);
             }
-            return new OleDbDataReader(r, cmd, (behavior & CommandBehavior.CloseConnection) != 0 ? connection : null, commandText);
-        }
-
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
-        {
-            return ExecuteReader(behavior);
+            return new OleDbDataReader(r, cmd, (behavior & CommandBehavior.CloseConnection) != 0 ? Connection : null, commandText);
         }
 
         /// <summary>The SQLite command for this Jet command, parameters bound.</summary>
-        private SqliteCommand Build(out JetSql sql)
+        private SqliteCommand Build()
         {
+            OleDbConnection connection = Connection;
             if (connection == null)
             {
                 throw new InvalidOperationException("ExecuteReader: Connection property has not been initialized.");
@@ -203,11 +124,7 @@ namespace System.Data.OleDb
             {
                 throw new InvalidOperationException("ExecuteReader requires an open and available Connection. The connection's current state is closed.");
             }
-            if (commandType != CommandType.Text)
-            {
-                throw new NotSupportedException("Only CommandType.Text is supported by this provider.");
-            }
-            sql = JetSql.Get(commandText);
+            JetSql sql = JetSql.Get(commandText);
             if (parameters.Count < sql.SlotCount)
             {
                 throw OleDbException.Make("3061", "No value given for one or more required parameters. (Expected "
@@ -216,25 +133,15 @@ namespace System.Data.OleDb
             }
             SqliteCommand cmd = connection.Sqlite.CreateCommand();
             cmd.CommandText = sql.Text;
-            cmd.CommandTimeout = commandTimeout;
-            OleDbTransaction tx = transaction ?? connection.Transaction;
+            cmd.CommandTimeout = CommandTimeout;
+            OleDbTransaction tx = Transaction ?? connection.Transaction;
             if (tx != null && tx.Sqlite != null)
             {
                 cmd.Transaction = tx.Sqlite;
             }
             for (int i = 0; i < sql.SlotCount; i++)
             {
-                object v;
-                try
-                {
-                    v = parameters[i].ToSqliteValue();
-                }
-                catch (Exception e)
-                {
-                    cmd.Dispose();
-                    throw new InvalidOperationException("Parameter " + parameters[i].ParameterName + ": " + e.Message, e);
-                }
-                cmd.Parameters.Add(new SqliteParameter("@p" + i.ToString(CultureInfo.InvariantCulture), v));
+                cmd.Parameters.Add(new SqliteParameter("@p" + i.ToString(CultureInfo.InvariantCulture), parameters[i].ToSqliteValue()));
             }
             return cmd;
         }

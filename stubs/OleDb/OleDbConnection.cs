@@ -11,7 +11,7 @@ using Mono.Data.Sqlite;
 namespace System.Data.OleDb
 {
     /// <summary>An open connection to a book (.mdb) file.</summary>
-    public sealed class OleDbConnection : DbConnection, ICloneable
+    public sealed class OleDbConnection : DbConnection
     {
         private string connectionString = string.Empty;
         private SqliteConnection sqlite;
@@ -34,43 +34,15 @@ namespace System.Data.OleDb
         public override string ConnectionString
         {
             get { return connectionString; }
-            set
-            {
-                if (State != ConnectionState.Closed)
-                {
-                    throw new InvalidOperationException("Not allowed to change the 'ConnectionString' property. The connection's current state is open.");
-                }
-                connectionString = value ?? string.Empty;
-            }
+            set { connectionString = value ?? string.Empty; }
         }
-
-        public override int ConnectionTimeout { get { return 15; } }
 
         public override string Database { get { return string.Empty; } }
 
         /// <summary>The file named by "Data Source".</summary>
         public override string DataSource { get { return GetDataSource(connectionString); } }
 
-        public string Provider
-        {
-            get
-            {
-                string p;
-                return ParseConnectionString(connectionString).TryGetValue("provider", out p) ? p : string.Empty;
-            }
-        }
-
-        public override string ServerVersion
-        {
-            get
-            {
-                if (sqlite == null)
-                {
-                    throw new InvalidOperationException("Invalid operation. The connection is closed.");
-                }
-                return "04.00.0000";
-            }
-        }
+        public override string ServerVersion { get { return "04.00.0000"; } }
 
         public override ConnectionState State
         {
@@ -131,7 +103,8 @@ namespace System.Data.OleDb
             }
             if (transaction != null)
             {
-                transaction.Abandon();
+                // SQLite rolls back what is pending
+                transaction.Dispose();
                 transaction = null;
             }
             SqliteConnection c = sqlite;
@@ -143,10 +116,10 @@ namespace System.Data.OleDb
 
         public new OleDbTransaction BeginTransaction()
         {
-            return BeginTransaction(IsolationLevel.ReadCommitted);
+            return (OleDbTransaction)BeginDbTransaction(IsolationLevel.ReadCommitted);
         }
 
-        public new OleDbTransaction BeginTransaction(IsolationLevel isolationLevel)
+        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
         {
             if (sqlite == null)
             {
@@ -167,29 +140,16 @@ namespace System.Data.OleDb
             return transaction;
         }
 
-        public new OleDbCommand CreateCommand()
-        {
-            return new OleDbCommand(string.Empty, this);
-        }
-
         public override void ChangeDatabase(string value)
         {
             throw new NotSupportedException("The Jet provider has no other database to change to.");
         }
 
-        public object Clone()
-        {
-            return new OleDbConnection(connectionString);
-        }
-
-        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
-        {
-            return BeginTransaction(isolationLevel);
-        }
-
         protected override DbCommand CreateDbCommand()
         {
-            return CreateCommand();
+            OleDbCommand c = new OleDbCommand();
+            c.Connection = this;
+            return c;
         }
 
         protected override void Dispose(bool disposing)
@@ -202,52 +162,17 @@ namespace System.Data.OleDb
         }
 
         #region connection string and path
-        internal static Dictionary<string, string> ParseConnectionString(string cs)
-        {
-            Dictionary<string, string> d = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            if (string.IsNullOrEmpty(cs))
-            {
-                return d;
-            }
-            int i = 0;
-            while (i < cs.Length)
-            {
-                int eq = cs.IndexOf('=', i);
-                if (eq < 0)
-                {
-                    break;
-                }
-                string key = cs.Substring(i, eq - i).Trim().Trim(';').Trim();
-                int j = eq + 1;
-                while (j < cs.Length && char.IsWhiteSpace(cs[j])) j++;
-                string val;
-                if (j < cs.Length && (cs[j] == '"' || cs[j] == '\''))
-                {
-                    char q = cs[j];
-                    int end = cs.IndexOf(q, j + 1);
-                    if (end < 0) end = cs.Length;
-                    val = cs.Substring(j + 1, end - j - 1);
-                    int semi = end < cs.Length ? cs.IndexOf(';', end) : -1;
-                    i = semi < 0 ? cs.Length : semi + 1;
-                }
-                else
-                {
-                    int semi = cs.IndexOf(';', j);
-                    val = (semi < 0 ? cs.Substring(j) : cs.Substring(j, semi - j)).Trim();
-                    i = semi < 0 ? cs.Length : semi + 1;
-                }
-                if (key.Length > 0)
-                {
-                    d[key] = val;
-                }
-            }
-            return d;
-        }
-
         internal static string GetDataSource(string cs)
         {
-            string v;
-            return ParseConnectionString(cs).TryGetValue("Data Source", out v) ? v : string.Empty;
+            foreach (string part in cs.Split(';'))
+            {
+                int eq = part.IndexOf('=');
+                if (eq > 0 && string.Equals(part.Substring(0, eq).Trim(), "Data Source", StringComparison.OrdinalIgnoreCase))
+                {
+                    return part.Substring(eq + 1).Trim();
+                }
+            }
+            return string.Empty;
         }
 
         /// <summary>
@@ -307,8 +232,6 @@ namespace System.Data.OleDb
             this.isolationLevel = isolationLevel;
         }
 
-        public new OleDbConnection Connection { get { return connection; } }
-
         public override IsolationLevel IsolationLevel { get { return isolationLevel; } }
 
         protected override DbConnection DbConnection { get { return connection; } }
@@ -317,36 +240,12 @@ namespace System.Data.OleDb
 
         public override void Commit()
         {
-            Check();
-            try
-            {
-                sqlite.Commit();
-            }
-            catch (Exception e)
-            {
-                throw OleDbException.From(e, null);
-            }
-            finally
-            {
-                Finish();
-            }
+            End(true);
         }
 
         public override void Rollback()
         {
-            Check();
-            try
-            {
-                sqlite.Rollback();
-            }
-            catch (Exception e)
-            {
-                throw OleDbException.From(e, null);
-            }
-            finally
-            {
-                Finish();
-            }
+            End(false);
         }
 
         protected override void Dispose(bool disposing)
@@ -366,28 +265,30 @@ namespace System.Data.OleDb
             base.Dispose(disposing);
         }
 
-        /// <summary>The connection closes: SQLite rolls back what is pending.</summary>
-        internal void Abandon()
-        {
-            try
-            {
-                if (sqlite != null)
-                {
-                    sqlite.Rollback();
-                }
-            }
-            catch (Exception)
-            {
-            }
-            sqlite = null;
-            connection = null;
-        }
-
-        private void Check()
+        private void End(bool commit)
         {
             if (sqlite == null)
             {
                 throw new InvalidOperationException("This OleDbTransaction has completed; it is no longer usable.");
+            }
+            try
+            {
+                if (commit)
+                {
+                    sqlite.Commit();
+                }
+                else
+                {
+                    sqlite.Rollback();
+                }
+            }
+            catch (Exception e)
+            {
+                throw OleDbException.From(e, null);
+            }
+            finally
+            {
+                Finish();
             }
         }
 

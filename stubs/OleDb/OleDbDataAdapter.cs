@@ -8,7 +8,7 @@ using System.Data.Common;
 namespace System.Data.OleDb
 {
     /// <summary>Fills DataSets from a book file and writes their changes back.</summary>
-    public sealed class OleDbDataAdapter : DbDataAdapter, ICloneable
+    public sealed class OleDbDataAdapter : DbDataAdapter
     {
         public OleDbDataAdapter()
         {
@@ -17,21 +17,6 @@ namespace System.Data.OleDb
         public OleDbDataAdapter(OleDbCommand selectCommand)
         {
             SelectCommand = selectCommand;
-        }
-
-        public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
-        {
-            SelectCommand = new OleDbCommand(selectCommandText, selectConnection);
-        }
-
-        public OleDbDataAdapter(string selectCommandText, string selectConnectionString)
-        {
-            SelectCommand = new OleDbCommand(selectCommandText, new OleDbConnection(selectConnectionString));
-        }
-
-        private OleDbDataAdapter(OleDbDataAdapter from)
-            : base(from)
-        {
         }
 
         public new OleDbCommand SelectCommand
@@ -56,11 +41,6 @@ namespace System.Data.OleDb
         {
             get { return (OleDbCommand)base.DeleteCommand; }
             set { base.DeleteCommand = value; }
-        }
-
-        object ICloneable.Clone()
-        {
-            return new OleDbDataAdapter(this);
         }
     }
 }

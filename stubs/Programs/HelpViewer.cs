@@ -1,12 +1,9 @@
 // Stand-in for the help file (App.config "HelpFile"), which the menu ヘルプ > ヘルプ (F1) starts
 // (FrmMain.ToolStripMenuItemHelpSearch_Click) and ends when the program closes. The help itself is
-// not here: this window shows a short help text about the program (or the text file given as the
-// first argument) and ends with exit code 0 when closed. With the environment variable
-// KAKEIBO_STUB_NOWINDOW = "1" it ends at once with 0.
+// not here: this window shows a short help text about the program and ends with exit code 0 when
+// closed. With the environment variable KAKEIBO_STUB_NOWINDOW = "1" it ends at once with 0.
 using System;
 using System.Drawing;
-using System.IO;
-using System.Text;
 using System.Windows.Forms;
 
 static class HelpViewer
@@ -45,12 +42,6 @@ static class HelpViewer
         {
             return 0;
         }
-        string text = helpText;
-        if (args.Length > 0 && File.Exists(args[0]))
-        {
-            text = File.ReadAllText(args[0], Encoding.UTF8);
-        }
-
         Application.EnableVisualStyles();
         Form form = new Form();
         form.Text = "やさしく家計簿 v.3.0 ヘルプ";
@@ -61,7 +52,7 @@ static class HelpViewer
         box.ReadOnly = true;
         box.ScrollBars = ScrollBars.Vertical;
         box.Dock = DockStyle.Fill;
-        box.Text = text;
+        box.Text = helpText;
         box.Select(0, 0);
         form.Controls.Add(box);
         Application.Run(form);

@@ -141,9 +141,10 @@ static class OcrReader
         return Path.DirectorySeparatorChar == '/' ? path.Replace('\\', '/') : path;
     }
 
-    /// <summary>The folder standing in for a device: the variable's value, else a folder beside this program.</summary>
+    /// <summary>Where /filesplit notes the folder of the chosen file.</summary>
     private const string chosenFolderFile = "ocr-chosen-folder.txt";
 
+    /// <summary>The folder standing in for a device: the variable's value, else a folder beside this program.</summary>
     private static string Folder(string variable, string name)
     {
         string dir = Environment.GetEnvironmentVariable(variable);

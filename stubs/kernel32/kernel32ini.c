@@ -11,9 +11,7 @@
  *    value is removed.
  *  - A missing file, section or key gives the default (NULL is taken as "").
  *  - GetPrivateProfileString copies at most nSize-1 bytes plus a terminating NUL and returns the
- *    number of bytes copied (without the NUL). With a NULL section it lists the section names,
- *    with a NULL key the key names of the section, each NUL-terminated, the list ending in a second
- *    NUL (the return value then does not count the last NUL).
+ *    number of bytes copied (without the NUL). The program always names the section and the key.
  *  - GetPrivateProfileInt returns the leading decimal number of the value, 0 for a value that does
  *    not start with one or is negative, and the default for a missing or empty value.
  * Strings are bytes: Mono marshals the program's ANSI strings as UTF-8, and the file is read as
@@ -76,26 +74,8 @@ static char *trim(char *s)
     return s;
 }
 
-/* Copies src into an out list at *pos, as far as room allows (the caller keeps the last byte). */
-static void put(char *out, DWORD room, DWORD *pos, const char *src)
-{
-    size_t n = strlen(src);
-
-    while (n > 0 && *pos + n > room)
-        n--;
-    /* do not cut a UTF-8 character in two */
-    while (n > 0 && n < strlen(src) && ((unsigned char)src[n] & 0xC0) == 0x80)
-        n--;
-    memcpy(out + *pos, src, n);
-    *pos += (DWORD)n;
-}
-
-/*
- * Walks the file. With section == NULL, appends every section name to the list; with key == NULL,
- * every key name of the section; otherwise returns the value (a pointer into text), or NULL.
- */
-static char *lookup(char *text, const char *section, const char *key,
-                    char *list, DWORD room, DWORD *pos, int *truncated)
+/* Walks the file; returns the value of the key in the section (a pointer into text), or NULL. */
+static char *lookup(char *text, const char *section, const char *key)
 {
     char *line = text, *next, *s, *eq, *v;
     int in_section = 0, seen = 0;
@@ -115,38 +95,18 @@ static char *lookup(char *text, const char *section, const char *key,
             if (v != NULL)
                 *v = '\0';
             s = trim(s + 1);
-            if (section == NULL) {
-                DWORD before = *pos;
-                put(list, room, pos, s);
-                if (*pos - before < strlen(s) || *pos >= room) {
-                    *truncated = 1;
-                    return NULL;
-                }
-                list[(*pos)++] = '\0';
-                continue;
-            }
             if (seen)
                 return NULL;    /* only the first section of that name counts */
             in_section = (strcasecmp(s, section) == 0);
             seen = in_section;
             continue;
         }
-        if (!in_section || section == NULL)
+        if (!in_section)
             continue;
         eq = strchr(s, '=');
         if (eq != NULL)
             *eq = '\0';
         v = trim(s);
-        if (key == NULL) {
-            DWORD before = *pos;
-            put(list, room, pos, v);
-            if (*pos - before < strlen(v) || *pos >= room) {
-                *truncated = 1;
-                return NULL;
-            }
-            list[(*pos)++] = '\0';
-            continue;
-        }
         if (eq == NULL || strcasecmp(v, key) != 0)
             continue;
         v = trim(eq + 1);
@@ -164,45 +124,29 @@ DWORD GetPrivateProfileString(const char *lpAppName, const char *lpKeyName, cons
                               char *lpReturnedString, DWORD nSize, const char *lpFileName)
 {
     char *text, *value, *def;
-    DWORD pos = 0;
-    int truncated = 0;
+    size_t n;
 
     if (lpReturnedString == NULL || nSize == 0)
         return 0;
     text = read_file(lpFileName);
-
-    if (lpAppName == NULL || lpKeyName == NULL) {
-        /* a list of names, ending in a double NUL */
-        if (nSize < 2) {
-            lpReturnedString[0] = '\0';
-            free(text);
-            return 0;
-        }
-        if (text != NULL)
-            lookup(text, lpAppName, NULL, lpReturnedString, nSize - 1, &pos, &truncated);
-        free(text);
-        if (truncated) {
-            lpReturnedString[nSize - 2] = '\0';
-            lpReturnedString[nSize - 1] = '\0';
-            return nSize - 2;
-        }
-        lpReturnedString[pos] = '\0';
-        if (pos == 0)
-            lpReturnedString[1] = '\0';
-        return pos;
-    }
-
-    value = (text != NULL) ? lookup(text, lpAppName, lpKeyName, NULL, 0, NULL, NULL) : NULL;
+    value = (text != NULL) ? lookup(text, lpAppName, lpKeyName) : NULL;
     def = NULL;
     if (value == NULL) {
         def = strdup(lpDefault != NULL ? lpDefault : "");
         value = (def != NULL) ? trim(def) : "";
     }
-    put(lpReturnedString, nSize - 1, &pos, value);
-    lpReturnedString[pos] = '\0';
+    /* at most nSize-1 bytes, without cutting a UTF-8 character in two */
+    n = strlen(value);
+    if (n > nSize - 1) {
+        n = nSize - 1;
+        while (n > 0 && ((unsigned char)value[n] & 0xC0) == 0x80)
+            n--;
+    }
+    memcpy(lpReturnedString, value, n);
+    lpReturnedString[n] = '\0';
     free(def);
     free(text);
-    return pos;
+    return (DWORD)n;
 }
 
 DWORD GetPrivateProfileInt(const char *lpAppName, const char *lpKeyName, DWORD nDefault,

@@ -1,13 +1,13 @@
 /*
  * Stand-in for PfuSsOemPDFLib.dll, the PDF library of the scanner maker's software, which turns
  * the pages of a PDF into bitmap files (002/src/Program.cs: InitPDFLib, OpenPDFFile,
- * SavePDFPageImage, GetPDFPageImage, ClosePDFFile). Under Mono the DllImport is mapped to this
- * library by a <dllmap> in Kakeibo.exe.config (App.config).
+ * SavePDFPageImage, ClosePDFFile; its GetPDFPageImage import is never called). Under Mono the
+ * DllImport is mapped to this library by a <dllmap> in Kakeibo.exe.config (App.config).
  *
  * It cannot render PDF pages. OpenPDFFile reads the file: a missing file gives
  * ERROR_FILE_NOT_FOUND, a file that is not a PDF (no "%PDF-" at the start) ERROR_BAD_FORMAT,
  * both with 0 pages; a PDF opens (0) with its page count (the "/Type /Page" objects, at least 1).
- * SavePDFPageImage and GetPDFPageImage then answer ERROR_NOT_SUPPORTED, which the program reports
+ * SavePDFPageImage then answers ERROR_NOT_SUPPORTED, which the program reports
  * as its PDF conversion error. Passwords are not checked (the argument is ignored).
  * Strings come as UTF-8 (Mono's ANSI marshalling); '\' and '/' both separate folders.
  */
@@ -73,11 +73,8 @@ int OpenPDFFile(const char *strFilePath, const char *strPassword, int *nTotalPag
     int pages;
 
     (void)strPassword;
-    if (nTotalPage != NULL)
-        *nTotalPage = 0;
+    *nTotalPage = 0;
     open_pages = 0;
-    if (strFilePath == NULL || nTotalPage == NULL)
-        return ERROR_INVALID_PARAMETER;
     f = open_file(strFilePath);
     if (f == NULL)
         return ERROR_FILE_NOT_FOUND;
@@ -103,16 +100,6 @@ int SavePDFPageImage(int nPage, int nDPI, const char *strSaveFilePath)
 {
     (void)nDPI;
     (void)strSaveFilePath;
-    if (open_pages == 0 || nPage < 1 || nPage > open_pages)
-        return ERROR_INVALID_PARAMETER;
-    return ERROR_NOT_SUPPORTED;
-}
-
-int GetPDFPageImage(int nPage, int nDPI, void **hGlobal)
-{
-    (void)nDPI;
-    if (hGlobal != NULL)
-        *hGlobal = NULL;
     if (open_pages == 0 || nPage < 1 || nPage > open_pages)
         return ERROR_INVALID_PARAMETER;
     return ERROR_NOT_SUPPORTED;
