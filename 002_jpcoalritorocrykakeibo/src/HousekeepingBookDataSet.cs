@@ -8,7 +8,6 @@ namespace jp.co.alritor.ocr.ykakeibo {
 		/// <summary>
 		///Represents strongly named DataRow class.
 		///</summary>
-		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		public partial class BudgetingGroupRow : global::System.Data.DataRow {
 			
 			/// <summary>
