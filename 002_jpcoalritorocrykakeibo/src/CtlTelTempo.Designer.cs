@@ -232,7 +232,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.dataGridTempo.ReadOnly = true;
             this.dataGridTempo.RowHeadersVisible = false;
             this.dataGridTempo.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.AutoSizeToDisplayedHeaders;
-            this.dataGridTempo.RowTemplate.Height = 21;
+            this.dataGridTempo.RowTemplate.Height = 24;
             this.dataGridTempo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridTempo.Size = new System.Drawing.Size(910, 373);
             this.dataGridTempo.StandardTab = true;

@@ -2459,7 +2459,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				pCoopProc.StartInfo.FileName = fullPathCooperator;
                 // The tool gets the book's database path and the form's centre. For example, Left
                 // 100 and Width 1024 give /x 612.
-                pCoopProc.StartInfo.Arguments = " /d " + this.fixedPath + "\\" + dataName + "\\ykakeibo.mdb /x " + (this.Left + this.Width / 2).ToString() + 
+                pCoopProc.StartInfo.Arguments = " /d \"" + this.fixedPath + "\\" + dataName + "\\ykakeibo.mdb\" /x " + (this.Left + this.Width / 2).ToString() + 
                     " /y " + (this.Top + this.Height / 2).ToString();
 
                 pCoopProc.EnableRaisingEvents = true;

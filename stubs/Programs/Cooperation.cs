@@ -1,9 +1,9 @@
 // Stand-in for the book cooperation tool (App.config "CooperationExe"), which the menu ツール > 連携
-// starts (FrmMain.ExecCooperation) as: /d <book folder>\ykakeibo.mdb /x <centre x> /y <centre y>.
+// starts (FrmMain.ExecCooperation) as: /d "<book folder>\ykakeibo.mdb" /x <centre x> /y <centre y>.
 // The tool it stands for is not here: it shows a small window at that centre naming the book it
-// was given (and whether that file exists) and ends with exit code 0 when closed. With the
-// environment variable KAKEIBO_STUB_NOWINDOW = "1" it ends at once with 0.
-// The path comes unquoted, so words after /d up to /x are joined again with spaces.
+// was given (and whether that file exists) and ends when closed, with exit code 0 when the book
+// exists and 2 when it doesn't. With the environment variable KAKEIBO_STUB_NOWINDOW = "1" it ends
+// at once with that code.
 using System;
 using System.Drawing;
 using System.IO;
@@ -19,13 +19,9 @@ static class Cooperation
         for (int i = 0; i < args.Length; i++)
         {
             string a = args[i].Trim().ToLowerInvariant();
-            if (a == "/d")
+            if (a == "/d" && i + 1 < args.Length)
             {
-                while (i + 1 < args.Length && !args[i + 1].StartsWith("/x", StringComparison.OrdinalIgnoreCase)
-                       && !args[i + 1].StartsWith("/y", StringComparison.OrdinalIgnoreCase))
-                {
-                    book += (book.Length > 0 ? " " : "") + args[++i];
-                }
+                book = args[++i];
             }
             else if (a == "/x" && i + 1 < args.Length)
             {
@@ -36,12 +32,13 @@ static class Cooperation
                 int.TryParse(args[++i], out y);
             }
         }
+        string file = Path.DirectorySeparatorChar == '/' ? book.Replace('\\', '/') : book;
+        int found = book.Length > 0 && File.Exists(file) ? 0 : 2;
         if (Environment.GetEnvironmentVariable("KAKEIBO_STUB_NOWINDOW") == "1")
         {
-            return 0;
+            return found;
         }
 
-        string file = Path.DirectorySeparatorChar == '/' ? book.Replace('\\', '/') : book;
         Application.EnableVisualStyles();
         Form form = new Form();
         form.Text = "家計簿連携";
@@ -52,7 +49,7 @@ static class Cooperation
         Label label = new Label();
         label.SetBounds(12, 12, 416, 90);
         label.Text = "連携する家計簿: " + (book.Length > 0 ? book : "(指定なし)") + "\r\n"
-            + (book.Length > 0 && File.Exists(file) ? "" : "(このファイルは見つかりません)\r\n")
+            + (found == 0 ? "" : "(このファイルは見つかりません)\r\n")
             + "\r\nこの環境には連携先のツールがありません。閉じると家計簿に戻ります。";
         Button close = new Button();
         close.Text = "閉じる";
@@ -71,6 +68,6 @@ static class Cooperation
             form.StartPosition = FormStartPosition.CenterScreen;
         }
         form.ShowDialog();
-        return 0;
+        return found;
     }
 }

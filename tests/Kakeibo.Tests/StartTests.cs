@@ -321,7 +321,7 @@ namespace Kakeibo.Tests
         }
 
         [Fact]
-        public void HelpMenuRunsItsProgramsAndLicenceReleaseEndsTheProgram()
+        public void HelpMenuAndCooperationRunTheirProgramsAndLicenceReleaseEndsTheProgram()
         {
             TestApp.Run(() =>
             {
@@ -331,7 +331,16 @@ namespace Kakeibo.Tests
                     using (MainWindow w = new MainWindow())
                     {
                         book = w.Form.currentDBName;
-                        // help, FAQ, support, update (/ui), version
+                        string version = null;
+                        w.Dialogs.Answer = (form, text) =>
+                        {
+                            if (form is AboutKakeibo)
+                            {
+                                version = ((Label)TestApp.Field(form, "LblVersion")).Text;
+                            }
+                            return DialogResult.Yes;
+                        };
+                        // help, FAQ, support, update (/ui), version (the product's, v.3.0)
                         foreach (string item in new[] { "ToolStripMenuItemHelpSearch", "ToolStripMenuUrl1", "toolStripMenuItem2",
                             "ToolStripMenuItemAutoUpdate", "ToolStripMenuItemVersion" })
                         {
@@ -340,6 +349,16 @@ namespace Kakeibo.Tests
                         }
                         Assert.True(w.Dialogs.Seen.SequenceEqual(new[] { "AboutKakeibo" }) && w.Dialogs.Errors.Count == 0, w.Dialogs.All);
                         Assert.True(w.Form.Visible);
+                        Assert.Equal("バージョン 3.0.0.0", version);
+
+                        // ツール › 連携: the cooperation tool gets the open book's path (its stand-in ends with 0 when
+                        // that file exists), and the main window comes back when it ends
+                        ((ToolStripMenuItem)TestApp.Field(w.Form, "ToolStripMenuCoop")).PerformClick();
+                        System.Diagnostics.Process coop = (System.Diagnostics.Process)TestApp.Field(w.Form, "pCoopProc");
+                        Assert.True(coop.WaitForExit(30000));
+                        Assert.Equal(0, coop.ExitCode);
+                        TestApp.Pump(500);
+                        Assert.True(w.Form.Enabled && TestApp.Field(w.Form, "pCoopProc") == null, w.Dialogs.All);
 
                         // licence release: confirmed with OK, the activation tool starts and the program ends
                         w.Dialogs.Answer = (form, text) => DialogResult.OK;
