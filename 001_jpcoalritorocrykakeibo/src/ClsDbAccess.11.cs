@@ -779,12 +779,12 @@
                                                      hikiotoshibi.Date.AddDays(1)));     // 引落日は当日指定なので、指定日翌日より前
 
                  // Only the amount and the debit bank of each pending charge are read. The join on
-                 // CreditID drops charges whose card has been deleted.
+                 // CreditID matches the card whether or not it has been deleted, so every charge
+                 // marked as debited below is also taken from its bank here.
                  ds = Select(ds.V_SisyutsuCredit.TableName,
                                "SELECT Ts.SisyutsuGokei, Tc.CreditHikiotoshiBank " +
                                "FROM T_Sisyutsu AS Ts, M_CreditCard AS Tc " +
                                "WHERE (Ts.SisyutsuSakujobi IS NULL) " +
-                               "AND (Tc.CreditSakujoBi IS NULL) " +
                                "AND (Ts.SisyutsuShiharaiKubun = 3) " +
                                "AND (Ts.SisyutsuHikiotoshiKubun = 0) " +
                                "AND (Ts.SisyutsuShiharaiBi < @SisyutsuShiharaiBiTo)" +
