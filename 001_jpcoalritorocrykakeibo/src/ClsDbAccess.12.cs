@@ -891,9 +891,8 @@ namespace jp.co.alritor.ocr.ykakeibo
             else
             {
                 // Any other payment day is used as it is. A day larger than the target month's
-                // length, such as 31 in a 30-day month, makes the date invalid and the parse below
-                // throws.
-                sWork = hikiotoshiBi.Year.ToString() + "/" + hikiotoshiBi.Month.ToString() + "/" + ShiharaiBi.ToString();
+                // length, such as 31 in a 30-day month, is moved to the last day of that month.
+                sWork = hikiotoshiBi.Year.ToString() + "/" + hikiotoshiBi.Month.ToString() + "/" + Math.Min(ShiharaiBi, DateTime.DaysInMonth(hikiotoshiBi.Year, hikiotoshiBi.Month)).ToString();
             }
 
             //月日を設定する
