@@ -323,7 +323,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // The new ID is written into the SQL text, so only the two file names are bound as
                 // parameters.
                 uSql = uSql.Replace("@SisyutsuID", Convert.ToString(dr.SisyutsuID));
-                // With no file name, the parameter carries the text NULL, not DBNull.
+                // With no file name, the parameter carries DBNull.
                 str = "NULL";
                 if (!dr.IsSisyutsuReceiptIMGFileMeiNull())
                 {
@@ -332,7 +332,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     dr.SisyutsuReceiptIMGFileMei = string.Format(dr.SisyutsuReceiptIMGFileMei, Convert.ToString(dr.SisyutsuID));
                     str = dr.SisyutsuReceiptIMGFileMei;
                 }
-                oleParams.Add(new ClsOleDbParam("@SisyutsuReceiptIMGFileMei", OleDbType.VarWChar, str));
+                oleParams.Add(new ClsOleDbParam("@SisyutsuReceiptIMGFileMei", OleDbType.VarWChar, dr.IsSisyutsuReceiptIMGFileMeiNull() ? (object)DBNull.Value : str));
 
                 str = "NULL";
                 if (!dr.IsSisyutsuReceiptCSVFileMeiNull())
@@ -340,7 +340,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     dr.SisyutsuReceiptCSVFileMei = string.Format(dr.SisyutsuReceiptCSVFileMei, Convert.ToString(dr.SisyutsuID));
                     str = dr.SisyutsuReceiptCSVFileMei;
                 }
-                oleParams.Add(new ClsOleDbParam("@SisyutsuReceiptCSVFileMei", OleDbType.VarWChar, str));
+                oleParams.Add(new ClsOleDbParam("@SisyutsuReceiptCSVFileMei", OleDbType.VarWChar, dr.IsSisyutsuReceiptCSVFileMeiNull() ? (object)DBNull.Value : str));
 
                 // rtn is true if either statement reported true.
                 rtn |= Execute(uSql,
@@ -388,9 +388,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 oleParams.Add(new ClsOleDbParam("@SisyutsuUchiwakeMei", OleDbType.VarWChar, dr.IsSisyutsuUchiwakeMeiNull() ? (object)DBNull.Value : dr.SisyutsuUchiwakeMei));
                 oleParams.Add(new ClsOleDbParam("@SisyutsuKubun", OleDbType.Integer, dr.SisyutsuKubun));
                 oleParams.Add(new ClsOleDbParam("@SisyutsuGokei", OleDbType.Decimal, dr.SisyutsuGokei));
-                // As on insert, a missing file name is sent as the text NULL.
-                oleParams.Add(new ClsOleDbParam("@SisyutsuReceiptIMGFileMei", OleDbType.VarWChar, dr.IsSisyutsuReceiptIMGFileMeiNull() ? "NULL" : dr.SisyutsuReceiptIMGFileMei));
-                oleParams.Add(new ClsOleDbParam("@SisyutsuReceiptCSVFileMei", OleDbType.VarWChar, dr.IsSisyutsuReceiptCSVFileMeiNull() ? "NULL" : dr.SisyutsuReceiptCSVFileMei));
+                // As on insert, a missing file name is sent as DBNull.
+                oleParams.Add(new ClsOleDbParam("@SisyutsuReceiptIMGFileMei", OleDbType.VarWChar, dr.IsSisyutsuReceiptIMGFileMeiNull() ? (object)DBNull.Value : dr.SisyutsuReceiptIMGFileMei));
+                oleParams.Add(new ClsOleDbParam("@SisyutsuReceiptCSVFileMei", OleDbType.VarWChar, dr.IsSisyutsuReceiptCSVFileMeiNull() ? (object)DBNull.Value : dr.SisyutsuReceiptCSVFileMei));
 
                 oleParams.Add(new ClsOleDbParam("@SisyutsuSaveKubun", OleDbType.Boolean, dr.SisyutsuSaveKubun));
                 oleParams.Add(new ClsOleDbParam("@SisyutsuTonyubi", OleDbType.Date, dr.SisyutsuTonyubi));
