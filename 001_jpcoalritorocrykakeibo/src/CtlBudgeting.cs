@@ -181,10 +181,12 @@ namespace jp.co.alritor.ocr.ykakeibo
         private void flexGrid_AfterEdit(object sender, C1.Win.C1FlexGrid.RowColEventArgs e)
         {
             // Only the TougetsuYosan column is editable (see SetupColumns), so e.Col is that
-            // column here. A null cell makes the decimal cast throw, which leads to the general
-            // handler below and closes the main form.
+            // column here. An empty cell is set to 0 before the decimal cast.
             try
             {
+                //空欄は0とする
+                if (flexGrid.Rows[e.Row][e.Col] == null || flexGrid.Rows[e.Row][e.Col] == DBNull.Value)
+                    flexGrid.SetData(e.Row, e.Col, 0);
                 //予算当月度の該当行、該当列がマイナス
                 if ((decimal)flexGrid.Rows[e.Row][e.Col] < 0)
                 {
