@@ -637,12 +637,13 @@ namespace jp.co.alritor.ocr.ykakeibo
 
             try
             {
+                decimal decGoukei;
                 if (txtGoukei.Text.Length >= 1)
                 {
-                    // The text is reformatted with thousands separators. Text that
-                    // Convert.ToDecimal cannot read, such as a lone "-", goes to the catch, which
-                    // logs and closes the main form.
-                    txtGoukei.Text = Convert.ToDecimal(txtGoukei.Text).ToString(c_HensyuType);
+                    // The text is reformatted with thousands separators. Text that cannot be
+                    // read as a number, such as a lone "-", is cleared, as an empty total counts
+                    // as 0.
+                    txtGoukei.Text = decimal.TryParse(txtGoukei.Text, out decGoukei) ? decGoukei.ToString(c_HensyuType) : "";
                 }
 
                 // If the flag was clear on entry and the text after reformatting equals the text
