@@ -783,9 +783,10 @@ namespace jp.co.alritor.ocr.ykakeibo {
                     tiffReceipt.Dispose();
                 }
                 if (strImageFile != null) {
-                    FileStream fsImggFile = new FileStream(strImageFile, FileMode.Open, FileAccess.Read);
-                    tiffReceipt = new Bitmap(fsImggFile);
-                    fsImggFile.Close();
+                    // The bitmap reads from this stream for as long as it lives, so the file is
+                    // loaded into memory and the stream is left open with the bitmap.
+                    MemoryStream msImggFile = new MemoryStream(File.ReadAllBytes(strImageFile));
+                    tiffReceipt = new Bitmap(msImggFile);
                 } else {
                     tiffReceipt = null;
                 }
