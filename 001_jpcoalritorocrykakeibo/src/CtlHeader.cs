@@ -172,7 +172,13 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 currentListNo = nDestIdx;
                 // This must come after destroyScanSnapThread, which reads Controls[0].
+                Control[] oldPages = new Control[main.PnlSub.Controls.Count];
+                main.PnlSub.Controls.CopyTo(oldPages, 0);
                 main.PnlSub.Controls.Clear();
+                foreach (Control oldPage in oldPages)
+                {
+                    oldPage.Dispose();
+                }
 
                 SetButtonImage(nDestIdx);
 
