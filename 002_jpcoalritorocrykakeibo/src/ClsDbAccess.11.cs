@@ -757,9 +757,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // time, as do all earlier ones. For example, a charge at 18:00 on that day is
                 // below the next midnight, so it is taken.
                 prms.Add(new ClsOleDbParam("@SisyutsuShiharaiBiTo", OleDbType.Date, hikiotoshibi.Date.AddDays(1)));
-                // The join also requires the credit card to be undeleted. A spending row whose
-                // card is deleted is not debited here.
-                ds = Select(ds.V_SisyutsuCredit.TableName, "SELECT Ts.SisyutsuGokei, Tc.CreditHikiotoshiBank FROM T_Sisyutsu AS Ts, M_CreditCard AS Tc WHERE (Ts.SisyutsuSakujobi IS NULL) AND (Tc.CreditSakujoBi IS NULL) AND (Ts.SisyutsuShiharaiKubun = 3) AND (Ts.SisyutsuHikiotoshiKubun = 0) AND (Ts.SisyutsuShiharaiBi < @SisyutsuShiharaiBiTo)AND (Ts.SisyutsuCreditID = Tc.CreditID)", prms);
+                // The join matches the credit card whether or not it is deleted, so every due
+                // spending row flagged below is also debited here.
+                ds = Select(ds.V_SisyutsuCredit.TableName, "SELECT Ts.SisyutsuGokei, Tc.CreditHikiotoshiBank FROM T_Sisyutsu AS Ts, M_CreditCard AS Tc WHERE (Ts.SisyutsuSakujobi IS NULL) AND (Ts.SisyutsuShiharaiKubun = 3) AND (Ts.SisyutsuHikiotoshiKubun = 0) AND (Ts.SisyutsuShiharaiBi < @SisyutsuShiharaiBiTo)AND (Ts.SisyutsuCreditID = Tc.CreditID)", prms);
 
                 // SelectBank re-reads the bank row for every charge, so several charges on one
                 // bank add up. For example, a balance of 10000 with charges of 3000 and 2000 ends
