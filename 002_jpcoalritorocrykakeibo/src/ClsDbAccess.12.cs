@@ -846,8 +846,9 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 // Any other pay day is used as given. Day 10 in the example above gives day 10 of
                 // month M+2. A pay day past the month's length, such as 31 in a 30-day month,
-                // builds a date string that cannot be parsed.
-                tmpHikiotoshiBi = tmpDate.Year.ToString() + "/" + tmpDate.Month.ToString() + "/" + ShiharaiBi.ToString();
+                // is moved back to that month's last day.
+                daysInMonth = System.DateTime.DaysInMonth(tmpDate.Year, tmpDate.Month);
+                tmpHikiotoshiBi = tmpDate.Year.ToString() + "/" + tmpDate.Month.ToString() + "/" + Math.Min(ShiharaiBi, daysInMonth).ToString();
 
             }
             // DateTime.Parse reads the "year/month/day" string with the current culture's rules.
