@@ -443,6 +443,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             try
             {
                 // 前月予算を当月予算へセット
+                decimal iYosanallsum = 0;
                 for (int ndx = 0; ndx < flexGrid.Rows.Count-1; ndx++)
                 {
                     // For example, a previous budget of 30,000 with a current actual of 12,000
@@ -450,7 +451,12 @@ namespace jp.co.alritor.ocr.ykakeibo
                     this.flexGrid["TougetsuYosan", ndx].Value = this.flexGrid["ZengetsuYosan", ndx].Value;
                     // 当月残高の反映
                     this.flexGrid["TougetsuZandaka", ndx].Value = System.Convert.ToDecimal(this.flexGrid["TougetsuYosan", ndx].Value) - System.Convert.ToDecimal(this.flexGrid["TougetsuJisseki", ndx].Value);
+                    iYosanallsum += System.Convert.ToDecimal(this.flexGrid["TougetsuYosan", ndx].Value);
                 }
+
+                // 当月合計予算・合計残高の反映
+                this.flexGrid["TougetsuYosan", flexGrid.Rows.Count - 1].Value = iYosanallsum;
+                this.flexGrid["TougetsuZandaka", flexGrid.Rows.Count - 1].Value = iYosanallsum - System.Convert.ToDecimal(this.flexGrid["TougetsuJisseki", flexGrid.Rows.Count - 1].Value);
 
                 // 編集状態の制御
                 ((FrmMain)this.ParentForm).setEditting();
