@@ -125,7 +125,13 @@ namespace jp.co.alritor.ocr.ykakeibo
 				this.currentListNo = nIdx;
 
 				// 新ページに入る
+				Control[] oldCtls = new Control[fm.PnlSub.Controls.Count];
+				fm.PnlSub.Controls.CopyTo(oldCtls, 0);
 				fm.PnlSub.Controls.Clear();
+				foreach (Control oldCtl in oldCtls)
+				{
+					oldCtl.Dispose();
+				}
 				// メニュー・ボタン画像制御
 				SetButtonImage(nIdx);
 				((FrmMain)this.ParentForm).enabeScanMenu(false);
