@@ -1585,7 +1585,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                         , this.txtEditTempo.Text.ToString()
                                         , ""
                                         , ""
-                                        , 1
+                                        , (int)ClsDbAccess.HensyuCode.Insert
                                         , ""
                                         , ""
                                         , ""
