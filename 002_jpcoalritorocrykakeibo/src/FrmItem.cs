@@ -451,18 +451,19 @@ namespace jp.co.alritor.ocr.ykakeibo
             string strTraceData;
             try
             {
-                // A lone minus is cleared because Convert.ToDecimal would throw on it. Any other
-                // text is reformatted with "n0", e.g. "-1234567" becomes "-1,234,567". Empty text
-                // stays empty.
-                if (this.txtGoukei.Text.Length == 1 && this.txtGoukei.Text.ToString() == "-")
+                // Text that is not a number, such as a lone minus or a digit typed before the
+                // minus, is cleared. A number is reformatted with "n0", e.g. "-1234567" becomes
+                // "-1,234,567". Empty text stays empty.
+                decimal decGoukei;
+                if (!decimal.TryParse(this.txtGoukei.Text.ToString().Replace(",", ""), out decGoukei))
                 {
                     //選択のみで入力なしは消去
                     this.txtGoukei.Text = "";
                 }
-                else if (this.txtGoukei.Text.Length >= 1)
+                else
                 {
                     //数値型へ変換し、コンマ付与
-                    this.txtGoukei.Text = Convert.ToDecimal(this.txtGoukei.Text.ToString().Replace(",", "")).ToString(c_HensyuType);
+                    this.txtGoukei.Text = decGoukei.ToString(c_HensyuType);
                 }
 
             }
@@ -478,7 +479,10 @@ namespace jp.co.alritor.ocr.ykakeibo
                 KakeiboLog.WriteLog(strTraceData, messageObj.type, messageObj.category, messageObj.id);
 
                 FrmMain frm = (FrmMain)this.ParentForm;
-                frm.Close();
+                if (frm != null)
+                {
+                    frm.Close();
+                }
             }
 
         }
@@ -761,7 +765,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             this.monthCalendar1.Header.TextColor = System.Drawing.Color.White;
             this.monthCalendar1.ImageList = null;
             this.monthCalendar1.Location = new System.Drawing.Point(12, 12);
-            this.monthCalendar1.MaxDate = new System.DateTime(2024, 10, 31, 18, 44, 31, 660);
+            this.monthCalendar1.MaxDate = System.DateTime.Today;
             this.monthCalendar1.MinDate = new System.DateTime(2004, 10, 31, 18, 44, 31, 660);
             this.monthCalendar1.Month.BackgroundImage = null;
             this.monthCalendar1.Month.Colors.BackColor1 = System.Drawing.Color.FromArgb(254, 253, 232);
