@@ -143,12 +143,12 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //  DBフォルダがあるディスクドライブを探し、空きスペースをチェックする。
                 {
                     // Only the drive letter of the documents folder is used, for example "C" from
-                    // "C:\". A UNC path would give "\" here.
+                    // "C:\". A UNC path gives "\", which names no drive, so its space is not checked.
                     string  fuldr1  = Path.GetPathRoot(foldPublic).Substring(0, 1);
-                    DriveInfo   di1     = new DriveInfo(fuldr1);
+                    DriveInfo   di1     = fuldr1 != @"\" ? new DriveInfo(fuldr1) : null;
 
                     // AvailableFreeSpace<-空き容量 (ユーザーのディスク使用量制限を考慮したもの)
-                    if(di1.AvailableFreeSpace  < 838860800 )           //  800MB
+                    if(di1 != null && di1.AvailableFreeSpace  < 838860800 )           //  800MB
                     {
                         string  wkMsg = "画像の読み込みには、" + fuldr1 + " ドライブに最低800MB以上の空きディスク容量が必要です。\n" +
                                 "ディスク容量を確保し再度実行してください。";
@@ -1171,14 +1171,26 @@ namespace jp.co.alritor.ocr.ykakeibo
                     ctlDlg.Show();
                     ctlDlg.Message = "PDFファイルを読み込むための準備をしています。";
 
-                    // The first open always passes a null password. Any result other than
-                    // ERROR_INVALID_PASSWORD leaves the outer loop, including other failures,
-                    // which then reach SavePDFPageImage with whatever nTotalPage was returned.
+                    // The first open always passes a null password. A successful open leaves the
+                    // outer loop; any other result than ERROR_INVALID_PASSWORD is raised as a
+                    // conversion error that carries the library's return value.
                     uint ret = (uint)OpenPDFFile(pdfFileName, inputPass, out nTotalPage);
                     ctlDlg.Close(); 
 
                     if (ret != ERROR_INVALID_PASSWORD) // パスワード無いpdfだったら
                     {
+                        if (ret != NO_ERROR)
+                        {
+                            clsKakeiboMsg keiMsg = kakeiboMessages.getMessage(
+                                  KakeiboConst.messageID.PDFCONVERTERROR
+                                , KakeiboConst.classID.PROGRAM
+                                , System.Convert.ToInt32(MethordNo.pdfConvertCopy)
+                                , 2
+                                );
+                            throw new KakeiboException(
+                                     new Exception(keiMsg.message + "OpenPDFFile ret = " + ret.ToString()),
+                                     keiMsg);
+                        }
                         break;
                     }
 
@@ -1686,6 +1698,18 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                     if (ret != ERROR_INVALID_PASSWORD) // パスワード無いpdfだったら
                     {
+                        if (ret != NO_ERROR)
+                        {
+                            clsKakeiboMsg keiMsg = kakeiboMessages.getMessage(
+                                  KakeiboConst.messageID.PDFCONVERTERROR
+                                , KakeiboConst.classID.PROGRAM
+                                , (int)MethordNo.pdfConvertCopy
+                                , 6
+                                );
+                            throw new KakeiboException(
+                                    new Exception(keiMsg.message + "OpenPDFFile ret = " + ret.ToString()),
+                                    keiMsg);
+                        }
                         break;
                     }
 
