@@ -445,7 +445,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         + "SELECT T7.SisyutsuID AS SyosaiID, T7.SisyutsuHimokuCode AS HimokuCode, IIF((T7.SisyutsuBi >= @ZengetsuKaishibi) AND (T7.SisyutsuBi < @TougetsuKaishibi), T7.SisyutsuGokei, 0) AS ZengetsuJisseki, IIF((T7.SisyutsuBi >= @TougetsuKaishibi) AND (T7.SisyutsuBi < @YokugetsuKaishibi), T7.SisyutsuGokei, 0) AS TougetsuJisseki "
                             + "FROM T_Sisyutsu AS T7 "
                             + "WHERE (T7.SisyutsuBi >= @ZengetsuKaishibi) AND (T7.SisyutsuBi < @YokugetsuKaishibi) AND (T7.SisyutsuSaveKubun = FALSE) AND (T7.SisyutsuSakujobi IS NULL) "
-                        + "UNION "
+                        + "UNION ALL "
                         + "SELECT T8.SisyutsuSyosaiID AS SyosaiID, T8.SisyutsuSyosaiHimokuCode AS HimokuCode, IIF((T9.SisyutsuBi >= @ZengetsuKaishibi) AND (T9.SisyutsuBi < @TougetsuKaishibi), T8.SisyutsuSyosaiKakaku, 0) AS ZengetsuJisseki, IIF((T9.SisyutsuBi >= @TougetsuKaishibi) AND (T9.SisyutsuBi < @YokugetsuKaishibi), T8.SisyutsuSyosaiKakaku, 0) AS TougetsuJisseki "
                             + "FROM T_SisyutsuSyousai AS T8 LEFT OUTER JOIN T_Sisyutsu AS T9 ON T8.SisyutsuID = T9.SisyutsuID "
                             + "WHERE (T9.SisyutsuBi >= @ZengetsuKaishibi) AND (T9.SisyutsuBi < @YokugetsuKaishibi) AND (T9.SisyutsuSaveKubun = TRUE) AND (T9.SisyutsuSakujobi IS NULL) "
