@@ -1110,7 +1110,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				ctlKakeibo.ctlDetail.ReloadDataTree();
 				ctlKakeibo.ctlDaily.ReloadData();
 				ctlKakeibo.Visible = true;
-				this.PnlSub.Controls.RemoveAt(1);
+				this.PnlSub.Controls[1].Dispose();
 			}
 			catch (Exception ex)
 			{
