@@ -7,7 +7,6 @@
 //   #yyyy-MM-dd[ HH:mm:ss]# date literals -> 'yyyy-MM-dd HH:mm:ss'
 //   [SELECT ...]. AS T     -> (SELECT ...) AS T (Jet's bracketed derived table)
 //   (SELECT ...) UNION (SELECT ...) ORDER BY ... -> the parentheses around UNION members are dropped
-//   SELECT T3.X FROM (SELECT T3.X FROM T AS T3) AS T1 -> T1.X (Jet resolves the inner alias outside)
 //   UPDATE T AS A SET A.Col = ... -> UPDATE T AS A SET Col = ...
 //   a trailing ';'         -> dropped
 // IIF, TRUE/FALSE, Trim, IS NULL, LEFT/RIGHT OUTER JOIN, nested join parentheses and comma joins are
@@ -102,7 +101,6 @@ namespace System.Data.OleDb
             }
 
             StripUnionParens(toks);
-            FixDerivedQualifiers(toks);
             FixUpdateAlias(toks);
 
             // a trailing ';' (Jet accepts one statement, optionally ended by ';')
@@ -348,138 +346,6 @@ namespace System.Data.OleDb
                 toks[i].Kind = K.Ws;
                 toks[i].Text = " ";
             }
-        }
-
-        /// <summary>
-        /// Jet lets a query name a column of a derived table by the alias the column had inside it:
-        /// SELECT T3.X FROM (SELECT T3.X FROM T AS T3) AS T1. SQLite knows only T1.X there, so a
-        /// qualifier that no table of the query (or of an enclosing query) defines, but that is defined
-        /// inside exactly one of its derived tables, is replaced by that derived table's alias.
-        /// </summary>
-        private static void FixDerivedQualifiers(List<Tok> toks)
-        {
-            List<int> sig = Significant(toks);
-            int n = sig.Count;
-            int[] match = new int[n];
-            Stack<int> open = new Stack<int>();
-            for (int k = 0; k < n; k++)
-            {
-                match[k] = -1;
-                if (IsOpen(toks[sig[k]])) open.Push(k);
-                else if (IsClose(toks[sig[k]]) && open.Count > 0) { int a = open.Pop(); match[a] = k; match[k] = a; }
-            }
-
-            // one scope per SELECT: its own tokens (nested subqueries excluded) and its FROM clause
-            List<Scope> scopes = new List<Scope>();
-            Dictionary<int, Scope> bySelect = new Dictionary<int, Scope>();
-            for (int k = 0; k < n; k++)
-            {
-                if (!IsWord(toks[sig[k]], "SELECT")) continue;
-                Scope s = new Scope();
-                s.Start = k;
-                int depth = 0;
-                bool inFrom = false;
-                int j = k + 1;
-                for (; j < n; j++)
-                {
-                    Tok t = toks[sig[j]];
-                    if (IsOpen(t) && match[j] > j && j + 1 < n && IsWord(toks[sig[j + 1]], "SELECT"))
-                    {
-                        // a subquery: its own scope; remember it when it is a derived table of this FROM
-                        if (inFrom)
-                        {
-                            int after = match[j] + 1;
-                            if (after < n && IsWord(toks[sig[after]], "AS")) after++;
-                            if (after < n && (toks[sig[after]].Kind == K.Word || toks[sig[after]].Kind == K.QIdent))
-                            {
-                                s.Derived.Add(new KeyValuePair<int, string>(j, Unquote(toks[sig[after]].Text)));
-                            }
-                        }
-                        j = match[j];
-                        continue;
-                    }
-                    if (IsOpen(t)) { depth++; }
-                    else if (IsClose(t)) { if (depth == 0) break; depth--; }
-                    else if (depth == 0 && IsWord(t, "UNION")) break;
-                    else if (depth == 0 && IsWord(t, "FROM")) inFrom = true;
-                    else if (depth == 0 && (IsWord(t, "WHERE") || IsWord(t, "GROUP") || IsWord(t, "ORDER") || IsWord(t, "HAVING"))) inFrom = false;
-                    else if (inFrom && (t.Kind == K.Word || t.Kind == K.QIdent) && !(j > 0 && toks[sig[j - 1]].Text == "."))
-                    {
-                        s.FromNames.Add(Unquote(t.Text).ToUpperInvariant());
-                    }
-                    s.Own.Add(j);
-                }
-                s.End = j;
-                scopes.Add(s);
-                bySelect[k] = s;
-            }
-            if (scopes.Count < 2) return;
-
-            // parents: the innermost other scope whose range holds this one
-            foreach (Scope s in scopes)
-            {
-                foreach (Scope o in scopes)
-                {
-                    if (o != s && o.Start < s.Start && o.End >= s.End && (s.Parent == null || o.Start > s.Parent.Start))
-                    {
-                        s.Parent = o;
-                    }
-                }
-            }
-
-            foreach (Scope s in scopes)
-            {
-                if (s.Derived.Count == 0) continue;
-                HashSet<string> visible = new HashSet<string>();
-                for (Scope p = s; p != null; p = p.Parent) visible.UnionWith(p.FromNames);
-                // names defined inside each derived table (all its top-level SELECTs, i.e. UNION members)
-                List<KeyValuePair<string, HashSet<string>>> inner = new List<KeyValuePair<string, HashSet<string>>>();
-                foreach (KeyValuePair<int, string> d in s.Derived)
-                {
-                    HashSet<string> names = new HashSet<string>();
-                    foreach (Scope c in scopes)
-                    {
-                        if (c.Parent == s && c.Start > d.Key && c.End <= match[d.Key]) names.UnionWith(c.FromNames);
-                    }
-                    inner.Add(new KeyValuePair<string, HashSet<string>>(d.Value, names));
-                }
-                foreach (int j in s.Own)
-                {
-                    Tok t = toks[sig[j]];
-                    if (t.Kind != K.Word || j + 2 >= n || toks[sig[j + 1]].Text != "." || (j > 0 && toks[sig[j - 1]].Text == "."))
-                    {
-                        continue;
-                    }
-                    string q = t.Text.ToUpperInvariant();
-                    if (visible.Contains(q)) continue;
-                    string found = null;
-                    int hits = 0;
-                    foreach (KeyValuePair<string, HashSet<string>> d in inner)
-                    {
-                        if (d.Value.Contains(q)) { found = d.Key; hits++; }
-                    }
-                    if (hits == 1) t.Text = found;
-                }
-            }
-        }
-
-        private sealed class Scope
-        {
-            public int Start;
-            public int End;
-            public Scope Parent;
-            public readonly List<int> Own = new List<int>();
-            public readonly HashSet<string> FromNames = new HashSet<string>();
-            public readonly List<KeyValuePair<int, string>> Derived = new List<KeyValuePair<int, string>>();
-        }
-
-        private static string Unquote(string name)
-        {
-            if (name.Length >= 2 && name[0] == '[' && name[name.Length - 1] == ']')
-            {
-                return name.Substring(1, name.Length - 2);
-            }
-            return name;
         }
 
         /// <summary>UPDATE T AS A SET A.Col = … : SQLite takes no alias on the columns being set.</summary>
