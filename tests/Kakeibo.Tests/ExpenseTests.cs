@@ -71,6 +71,7 @@ namespace Kakeibo.Tests
                     KakeiboDataSet.T_SisyutsuRow row = ds.T_Sisyutsu[0];
                     Assert.Equal(new object[] { 1, "八百屋", 1500m, 101, 2, bank, 3 }, new object[] { ds.T_Sisyutsu.Count, row.SisyutsuTenpoMei,
                         row.SisyutsuGokei, row.SisyutsuHimokuCode, row.SisyutsuShiharaiKubun, row.SisyutsuBankID, ds.T_SisyutsuSyousai.Count });
+                    Assert.True(row.IsSisyutsuReceiptIMGFileMeiNull() && row.IsSisyutsuReceiptCSVFileMeiNull());   // no receipt files
                     Assert.Equal(8500m, db.SelectBank(bank).BankAmount);
                     Assert.Equal(101, db.SelectHinmeiByHinmei("ぶどう").HinmeiHimokuCode);          // learned item name
                     Assert.Equal("八百屋", db.SelectTenpoByTel("03-1111-2222").TenpoMei);            // learned shop
@@ -132,7 +133,7 @@ namespace Kakeibo.Tests
                     AddShop(w.Form.kakeiboDb, "03-1111-2222", "八百屋");
                     CtlExpenditure page = Open(w);
                     DateTime day = DateTime.Today.AddDays(-3);
-                    bool okAtFirst = true, okAfterDay = false, shopListed = false;
+                    bool okAtFirst = true, okAfterDay = false, shopListed = false, totalCleared = false;
                     w.Dialogs.Answer = (f, t) => DialogResult.Cancel;
                     Click(page, "btnManual_Click");
                     Assert.False((bool)TestApp.Field(page, "m_bStatus"));
@@ -146,12 +147,18 @@ namespace Kakeibo.Tests
                             new Pabo.Calendar.DayClickEventArgs(day.ToString("yyyy-MM-dd"), MouseButtons.Left));
                         okAfterDay = ok.Enabled;
                         shopListed = item.cmbTempo.Items.Contains("八百屋");
+                        item.txtGoukei.Text = "5-1";   // a digit typed before the minus
+                        TestApp.Call(item, "GoukeiLeave", item, EventArgs.Empty);
+                        totalCleared = item.txtGoukei.Text == "";
                         return FillItem(f, "八百屋", "被服費", "2,000");
                     };
                     Click(page, "btnManual_Click");
-                    Assert.True(!okAtFirst && okAfterDay && shopListed);
+                    Assert.True(!okAtFirst && okAfterDay && shopListed && totalCleared);
                     Assert.Equal(new object[] { day, "八百屋", "被服費", "2,000", true }, new object[] { Ctl<DateTimePicker>(page, "dtExpend").Value.Date,
                         Ctl<ComboBox>(page, "cmbTenpo").Text, Ctl<ComboBox>(page, "cmbHimoku").Text, Ctl<TextBox>(page, "txtGoukei").Text, TestApp.Field(page, "m_bStatus") });
+                    Ctl<TextBox>(page, "txtGoukei").Text = "-";   // a lone minus left in the entry's total
+                    Click(page, "GoukeiLeave");
+                    Assert.Equal("", Ctl<TextBox>(page, "txtGoukei").Text);
                     Quiet(w);
                 }
             });
@@ -358,6 +365,8 @@ namespace Kakeibo.Tests
                     Assert.True(saved.SisyutsuCreditID > 0 && saved.SisyutsuHikiotoshiKubun == 0
                         && saved.SisyutsuShiharaiBi.Date > saved.SisyutsuBi.Date, "credit row");
 
+                    Assert.Equal(new DateTime(2027, 2, 28), db.getHikiotoshiBi(new DateTime(2027, 1, 10), 15, 2, 31));   // a pay day past the month's end
+                    db.DeleteCreditCard(saved.SisyutsuCreditID);                    // a deleted card's charges are still debited
                     db.UpdateBankToSisyutsuCredit(DateTime.Today.AddMonths(3));   // the card's debit, as FrmMain runs it at start
                     Assert.Equal(5000m, db.SelectBank(bank).BankAmount);
                     SaveEntry(w, page, "かーど", "本", 2000);   // not debited yet

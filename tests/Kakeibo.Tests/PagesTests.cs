@@ -135,6 +135,7 @@ namespace Kakeibo.Tests
                     Assert.Equal(5000m, grid["ZengetsuYosan", food].Value);
                     Click(page, "ibtnCopy");
                     Assert.Equal(5000m, grid["TougetsuYosan", food].Value);
+                    Assert.Equal(5000m, grid["TougetsuYosan", grid.Rows.Count - 1].Value);   // the totals row too
                     Click(page, "ibtnCancel");
                     Assert.Equal(0m, grid["TougetsuYosan", food].Value);
                     Click(page, "ibtnCopy");
@@ -184,6 +185,10 @@ namespace Kakeibo.Tests
 
                     Type(grid, "TougetsuYosan", goods, "");
                     Assert.Equal(1500m, grid["TougetsuYosan", goods].Value);
+
+                    // an item whose ID is that of a plain expense of the same month, category and amount counts too
+                    AddExpense(db, db.SelectStartDayInMonth(DateTime.Today, -1), 101, 2000, 101, 2000);
+                    Assert.Equal(4000m, Month(db, DateTime.Today, 101).ZengetsuJisseki);
                     AssertNoErrors(w);
                 }
             });
