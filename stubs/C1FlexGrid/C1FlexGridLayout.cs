@@ -1,6 +1,6 @@
 // Stands in for part of the ComponentOne FlexGrid for WinForms: the layout strings C1FlexGrid.ColumnInfo
 // and C1FlexGrid.StyleInfo that the designers of this program read from their .resx files, and the
-// namespace C1.Win.C1FlexGrid.Util that 001/CtlLifeNote.cs imports. The string formats are this
+// namespace C1.Win.C1FlexGrid.Util that src/CtlLifeNote.cs imports. The string formats are this
 // replacement's own (defined below), written from the callers in this repository.
 //
 // ColumnInfo format

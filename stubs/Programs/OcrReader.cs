@@ -1,5 +1,5 @@
 // Stand-in for the OCR/scanner reader (App.config "OcrReaderExe"), which the expense page starts
-// (001/CtlExpenditure.Persistence.cs ReceiptRead, CtlExpenditure.ReceiptOcr.cs ReceiptReadAutoCut1St and
+// (src/CtlExpenditure.Persistence.cs ReceiptRead, CtlExpenditure.ReceiptOcr.cs ReceiptReadAutoCut1St and
 // ReceiptReadDigicame; FrmMain ToolStripMenuScannerSelect_Click). There is no scanner, camera or
 // OCR engine here, so:
 //  - the scanner is a folder of receipt images: $KAKEIBO_SCANNER_DIR, else "scanner" beside this

@@ -1,5 +1,5 @@
 /*
- * Stand-in for the three kernel32.dll functions the program imports (002/src/Program.cs):
+ * Stand-in for the three kernel32.dll functions the program imports (src/Program.cs):
  * GetPrivateProfileString, GetPrivateProfileInt and SetDllDirectory. Under Mono the DllImport of
  * "kernel32.dll" is mapped to this library by a <dllmap> in Kakeibo.exe.config (App.config).
  *

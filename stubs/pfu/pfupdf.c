@@ -1,6 +1,6 @@
 /*
  * Stand-in for PfuSsOemPDFLib.dll, the PDF library of the scanner maker's software, which turns
- * the pages of a PDF into bitmap files (002/src/Program.cs: InitPDFLib, OpenPDFFile,
+ * the pages of a PDF into bitmap files (src/Program.cs: InitPDFLib, OpenPDFFile,
  * SavePDFPageImage, ClosePDFFile; its GetPDFPageImage import is never called). Under Mono the
  * DllImport is mapped to this library by a <dllmap> in Kakeibo.exe.config (App.config).
  *
