@@ -29,11 +29,11 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // such as 0, leaves both parts unfiltered, so all payment types are totalled.
                 switch  (intShiharai)
                     {
-                        case 1:
-                        case 2:
-                        case 3:
-                        case 4:
-                        case 5:
+                        case (int)ShiharaiKubun.Money:
+                        case (int)ShiharaiKubun.Bank:
+                        case (int)ShiharaiKubun.CreditCard:
+                        case (int)ShiharaiKubun.ElectronicMoney:
+                        case (int)ShiharaiKubun.PointCard:
                         // The opening bracket and table alias are split from the condition so one
                         // condition text can follow either alias, T6 for headers and T2 for the
                         // joined detail rows.
@@ -124,7 +124,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // Starting from the category master with a LEFT OUTER JOIN lists every income
                 // category with group codes 11 to 20, showing 0 where there was no income that
                 // week.
-                string selectKakeiboHibetsu = "SELECT T1.HimokuHimokukubunCode AS HimokukubunCode, 0 AS SyoukeiFlg, T1.HimokuCode AS HimokuCode, T1.HimokuMei AS HimokuMei, IIF(T2.Day1Kingaku IS NULL, 0, T2.Day1Kingaku) AS Day1Kingaku, IIF(T2.Day2Kingaku IS NULL, 0, T2.Day2Kingaku) AS Day2Kingaku, IIF(T2.Day3Kingaku IS NULL, 0, T2.Day3Kingaku) AS Day3Kingaku, IIF(T2.Day4Kingaku IS NULL, 0, T2.Day4Kingaku) AS Day4Kingaku, IIF(T2.Day5Kingaku IS NULL, 0, T2.Day5Kingaku) AS Day5Kingaku, IIF(T2.Day6Kingaku IS NULL, 0, T2.Day6Kingaku) AS Day6Kingaku, IIF(T2.Day7Kingaku IS NULL, 0, T2.Day7Kingaku) AS Day7Kingaku, IIF(T2.GoukeiKingaku IS NULL, 0, T2.GoukeiKingaku) AS GoukeiKingaku FROM M_Himoku AS T1 LEFT OUTER JOIN ( " + unionKakeiboHibetsu + ") AS T2 ON T1.HimokuCode = T2.HimokuCode WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString(11) + ") AND (T1.HimokuHimokukubunCode <= " + Convert.ToString(20) + ") ORDER BY T1.HimokuHimokukubunCode, T1.HimokuCode; ";
+                string selectKakeiboHibetsu = "SELECT T1.HimokuHimokukubunCode AS HimokukubunCode, 0 AS SyoukeiFlg, T1.HimokuCode AS HimokuCode, T1.HimokuMei AS HimokuMei, IIF(T2.Day1Kingaku IS NULL, 0, T2.Day1Kingaku) AS Day1Kingaku, IIF(T2.Day2Kingaku IS NULL, 0, T2.Day2Kingaku) AS Day2Kingaku, IIF(T2.Day3Kingaku IS NULL, 0, T2.Day3Kingaku) AS Day3Kingaku, IIF(T2.Day4Kingaku IS NULL, 0, T2.Day4Kingaku) AS Day4Kingaku, IIF(T2.Day5Kingaku IS NULL, 0, T2.Day5Kingaku) AS Day5Kingaku, IIF(T2.Day6Kingaku IS NULL, 0, T2.Day6Kingaku) AS Day6Kingaku, IIF(T2.Day7Kingaku IS NULL, 0, T2.Day7Kingaku) AS Day7Kingaku, IIF(T2.GoukeiKingaku IS NULL, 0, T2.GoukeiKingaku) AS GoukeiKingaku FROM M_Himoku AS T1 LEFT OUTER JOIN ( " + unionKakeiboHibetsu + ") AS T2 ON T1.HimokuCode = T2.HimokuCode WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString((int)HimokukubunCode.SyunyuMin) + ") AND (T1.HimokuHimokukubunCode <= " + Convert.ToString((int)HimokukubunCode.SyunyuMax) + ") ORDER BY T1.HimokuHimokukubunCode, T1.HimokuCode; ";
 
 
                 ClsOleDbParams myOleDbParams = new ClsOleDbParams();
@@ -163,11 +163,11 @@ namespace jp.co.alritor.ocr.ykakeibo
                 string sisyutsuJoken = "";
                 switch  (intShiharai)
                     {
-                        case 1:
-                        case 2:
-                        case 3:
-                        case 4:
-                        case 5:
+                        case (int)ShiharaiKubun.Money:
+                        case (int)ShiharaiKubun.Bank:
+                        case (int)ShiharaiKubun.CreditCard:
+                        case (int)ShiharaiKubun.ElectronicMoney:
+                        case (int)ShiharaiKubun.PointCard:
                         sisyutsuWhere = "AND (T6.";
                         sisyutsuSyosaiWhere = "AND (T2.";
                         sisyutsuJoken = "SisyutsuShiharaiKubun = " + intShiharai + ") ";
@@ -234,7 +234,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // The master is on the outer side of the RIGHT JOIN, but the WHERE on T1's group
                 // code drops any breakdown whose category is not in the master or is outside
                 // groups 11 to 20. Only breakdowns with income are listed.
-                string selectKakeiboHibetsu = "SELECT T1.HimokuHimokukubunCode AS HimokukubunCode, T2.HimokuCode AS HimokuCode, T2.UchiwakeMei AS UchiwakeMei, IIF(T2.Day1Kingaku IS NULL, 0, T2.Day1Kingaku) AS Day1Kingaku, IIF(T2.Day2Kingaku IS NULL, 0, T2.Day2Kingaku) AS Day2Kingaku, IIF(T2.Day3Kingaku IS NULL, 0, T2.Day3Kingaku) AS Day3Kingaku, IIF(T2.Day4Kingaku IS NULL, 0, T2.Day4Kingaku) AS Day4Kingaku, IIF(T2.Day5Kingaku IS NULL, 0, T2.Day5Kingaku) AS Day5Kingaku, IIF(T2.Day6Kingaku IS NULL, 0, T2.Day6Kingaku) AS Day6Kingaku, IIF(T2.Day7Kingaku IS NULL, 0, T2.Day7Kingaku) AS Day7Kingaku, IIF(T2.GoukeiKingaku IS NULL, 0, T2.GoukeiKingaku) AS GoukeiKingaku FROM M_Himoku AS T1 RIGHT OUTER JOIN ( " + unionKakeiboHibetsu + ") AS T2 ON T1.HimokuCode = T2.HimokuCode WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString(11) + ") AND (T1.HimokuHimokukubunCode <= " + Convert.ToString(20) + ") ORDER BY T1.HimokuHimokukubunCode, T1.HimokuCode, T2.UchiwakeMei; ";
+                string selectKakeiboHibetsu = "SELECT T1.HimokuHimokukubunCode AS HimokukubunCode, T2.HimokuCode AS HimokuCode, T2.UchiwakeMei AS UchiwakeMei, IIF(T2.Day1Kingaku IS NULL, 0, T2.Day1Kingaku) AS Day1Kingaku, IIF(T2.Day2Kingaku IS NULL, 0, T2.Day2Kingaku) AS Day2Kingaku, IIF(T2.Day3Kingaku IS NULL, 0, T2.Day3Kingaku) AS Day3Kingaku, IIF(T2.Day4Kingaku IS NULL, 0, T2.Day4Kingaku) AS Day4Kingaku, IIF(T2.Day5Kingaku IS NULL, 0, T2.Day5Kingaku) AS Day5Kingaku, IIF(T2.Day6Kingaku IS NULL, 0, T2.Day6Kingaku) AS Day6Kingaku, IIF(T2.Day7Kingaku IS NULL, 0, T2.Day7Kingaku) AS Day7Kingaku, IIF(T2.GoukeiKingaku IS NULL, 0, T2.GoukeiKingaku) AS GoukeiKingaku FROM M_Himoku AS T1 RIGHT OUTER JOIN ( " + unionKakeiboHibetsu + ") AS T2 ON T1.HimokuCode = T2.HimokuCode WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString((int)HimokukubunCode.SyunyuMin) + ") AND (T1.HimokuHimokukubunCode <= " + Convert.ToString((int)HimokukubunCode.SyunyuMax) + ") ORDER BY T1.HimokuHimokukubunCode, T1.HimokuCode, T2.UchiwakeMei; ";
 
                 ClsOleDbParams myOleDbParams = new ClsOleDbParams();
                 for (int i = 0; i <= 7; i++)//日付ベタ書き

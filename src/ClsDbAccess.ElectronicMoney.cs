@@ -553,7 +553,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
 
             // 検索結果を返却（件数）
-            return (Int32)(returnDS.M_ElectronicMoney.Count);
+            return returnDS.M_ElectronicMoney.Count;
         }
 
 
@@ -606,7 +606,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
 
             // 検索結果を返却（件数）
-            return (Int32)(returnDS.T_Sisyutsu.Count);
+            return returnDS.T_Sisyutsu.Count;
         }
 
         /// <summary>定期出金のRow数をReturnする</summary>
@@ -661,7 +661,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
             // The count is of fetched rows, so every matching ID is read into memory to produce
             // it.
-            return (Int32)(returnDS.M_TeikiSisyutsu.Count);
+            return returnDS.M_TeikiSisyutsu.Count;
 
         }
 
@@ -714,7 +714,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
             // A result of 0 from this method and the two above it means the electronic money is
             // not in active use.
-            return (Int32)(returnDS.T_SisyutsuYotei.Count);
+            return returnDS.T_SisyutsuYotei.Count;
         }
 
         #endregion
@@ -1167,7 +1167,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
 
             // 検索結果を返却（件数）
-            return (Int32)(returnDS.M_PointCard.Count);
+            return returnDS.M_PointCard.Count;
         }
 
 
@@ -1219,7 +1219,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             }
 
             // 検索結果を返却（件数）
-            return (Int32)(returnDS.T_Sisyutsu.Count);
+            return returnDS.T_Sisyutsu.Count;
         }
 
         /// <summary>定期出金のRow数をReturnする</summary>
@@ -1269,7 +1269,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 throw new KakeiboException(e, msg);
             }
 
-            return (Int32)(returnDS.M_TeikiSisyutsu.Count);
+            return returnDS.M_TeikiSisyutsu.Count;
 
         }
 
@@ -1321,7 +1321,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 throw new KakeiboException(e, msg);
             }
 
-            return (Int32)(returnDS.T_SisyutsuYotei.Count);
+            return returnDS.T_SisyutsuYotei.Count;
         }
 
         #endregion

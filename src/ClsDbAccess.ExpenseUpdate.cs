@@ -404,7 +404,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 // An existing contact ID is kept, and one is created only if the row has none. The
                 // version ID is renewed on every save.
-                string contactID = dr.IsSisyutsuContactIDNull() ? Guid.NewGuid().ToString() : Convert.ToString(dr.SisyutsuContactID);
+                string contactID = dr.IsSisyutsuContactIDNull() ? Guid.NewGuid().ToString() : dr.SisyutsuContactID;
                 oleParams.Add(new ClsOleDbParam("@SisyutsuContactID", OleDbType.VarWChar, contactID));
                 oleParams.Add(new ClsOleDbParam("@SisyutsuVersionID", OleDbType.VarWChar, Guid.NewGuid().ToString()));
 
@@ -508,7 +508,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         // found, the row's own SisyutsuID is used.
                         if (!sisyutsuIDTable.TryGetValue(dr.SisyutsuZanteiID, out strID))
                         {
-                            strID = (int)dr.SisyutsuID;
+                            strID = dr.SisyutsuID;
                         }
 
                         oleParams.Add(new ClsOleDbParam("@SisyutsuID", OleDbType.Integer, strID));

@@ -87,8 +87,8 @@ namespace jp.co.alritor.ocr.ykakeibo {
                     + " FROM M_Himoku AS T1 LEFT OUTER JOIN ( "
                     + sqlStr_SHOKEI
                     + ") AS T2 ON T1.HimokuCode = T2.HimokuCode"
-                    + " WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString(11) + ")"
-                    + " AND (T1.HimokuHimokukubunCode <= " + Convert.ToString(20) + ")"
+                    + " WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString((int)HimokukubunCode.SyunyuMin) + ")"
+                    + " AND (T1.HimokuHimokukubunCode <= " + Convert.ToString((int)HimokukubunCode.SyunyuMax) + ")"
                     + " ORDER BY T1.HimokuHimokukubunCode, T1.HimokuCode; ";
                     
                 ClsOleDbParams oleDbParams = new ClsOleDbParams();
@@ -344,8 +344,8 @@ namespace jp.co.alritor.ocr.ykakeibo {
                     + ", IIF(T2.GoukeiKingaku IS NULL, 0, T2.GoukeiKingaku) AS GoukeiKingaku FROM M_Himoku AS T1 RIGHT OUTER JOIN ( "
                     + sqlStr_SHOKEI
                     + ") AS T2 ON T1.HimokuCode = T2.HimokuCode"
-                    + " WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString(11) + ")"
-                    + " AND (T1.HimokuHimokukubunCode <= " + Convert.ToString(20) + ") "
+                    + " WHERE (T1.HimokuHimokukubunCode >= " + Convert.ToString((int)HimokukubunCode.SyunyuMin) + ")"
+                    + " AND (T1.HimokuHimokukubunCode <= " + Convert.ToString((int)HimokukubunCode.SyunyuMax) + ") "
                     + "ORDER BY T1.HimokuHimokukubunCode, T1.HimokuCode, T2.UchiwakeMei; ";
 
                 ClsOleDbParams oleDbParams = new ClsOleDbParams();

@@ -112,7 +112,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             // Code 2 moves the start month forward to an even month, and the other
                             // code to an odd month. startMonth can become 13 when December is not
                             // of the wanted parity.
-                            if (row.TeikisisyutsuShiharaiTsukiKubun == 2)
+                            if (row.TeikisisyutsuShiharaiTsukiKubun == (int)ShiharaiTsukiKubun.EvenMonth)
                             {
                                 startMonth = row.TeikisisyutsuFrom.Month % 2 != 0
                                     ? row.TeikisisyutsuFrom.Month + 1
@@ -162,7 +162,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         }
                         else
                         {
-                            if (row.TeikisisyutsuShiharaiTsukiKubun == 2)
+                            if (row.TeikisisyutsuShiharaiTsukiKubun == (int)ShiharaiTsukiKubun.EvenMonth)
                             {
                                 // After a booked payment, the next due month of the wanted parity
                                 // is one month on if the last payment was in the other parity, and
@@ -186,7 +186,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                         // Finds the latest month of the wanted parity that is not before today's
                         // month. Like the start month, it can reach 13.
-                        if (row.TeikisisyutsuShiharaiTsukiKubun == 2)
+                        if (row.TeikisisyutsuShiharaiTsukiKubun == (int)ShiharaiTsukiKubun.EvenMonth)
                         {
                             startMonth = DateTime.Today.Month % 2 != 0
                                     ? DateTime.Today.Month + 1

@@ -592,7 +592,7 @@
                      }
                      // 3 means a regular withdrawal, because anything moved over from planned
                      // expenses was registered through a regular withdrawal.
-                     sisyutsuRow.SisyutsuKubun = 3;  // 出費予定から転送するのは定期出金で登録した結果なので、3:定期出金を設定する。
+                     sisyutsuRow.SisyutsuKubun = KakeiboConst.kubun.TEIKI;  // 出費予定から転送するのは定期出金で登録した結果なので、3:定期出金を設定する。
 
                      sisyutsuRow.SisyutsuGokei = row.SisyutsuYoteiKingaku;
                      sisyutsuRow.SisyutsuSaveKubun = false;

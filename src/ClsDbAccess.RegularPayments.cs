@@ -519,7 +519,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         {
                             rowSisyutsu.SisyutsuUchiwakeMei = insertSisyutsuData.TeikiSisyutsuRow.TeikisisyutsuUchiwakeMei;
                         }
-                        rowSisyutsu.SisyutsuKubun = 3;
+                        rowSisyutsu.SisyutsuKubun = KakeiboConst.kubun.TEIKI;
                         rowSisyutsu.SisyutsuGokei = insertSisyutsuData.TeikiSisyutsuRow.TeikisisyutsuKingaku;
                         rowSisyutsu.SisyutsuSaveKubun = false;
                         // The input date is the run time, not the payment date, so
@@ -527,7 +527,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         // happened.
                         rowSisyutsu.SisyutsuTonyubi = DateTime.Now;
                         // HensyuFlg selects the branch UpdateSisyutsu takes for this row.
-                        rowSisyutsu.HensyuFlg = 1;
+                        rowSisyutsu.HensyuFlg = (int)HensyuCode.Insert;
 
                         rowSisyutsu.SisyutsuTenpoMei = string.Empty;
                         rowSisyutsu.SisyutsuTenpoAddress = string.Empty;
@@ -551,12 +551,12 @@ namespace jp.co.alritor.ocr.ykakeibo
                         rowSisyutsu.SisyutsuPointCardID = 0;
 
 						//支払区分により、支払先を設定する。
-						if (rowSisyutsu.SisyutsuShiharaiKubun == 2)
+						if (rowSisyutsu.SisyutsuShiharaiKubun == (int)ShiharaiKubun.Bank)
 						{
 							//銀行引き落とし
 							rowSisyutsu.SisyutsuBankID = insertSisyutsuData.TeikiSisyutsuRow.TeikisisyutsuBankID;
 						}
-						else if (rowSisyutsu.SisyutsuShiharaiKubun == 3)
+						else if (rowSisyutsu.SisyutsuShiharaiKubun == (int)ShiharaiKubun.CreditCard)
                         {
                             //クレジット
                             rowSisyutsu.SisyutsuCreditID = insertSisyutsuData.TeikiSisyutsuRow.TeikisisyutsuCreditID;
@@ -566,12 +566,12 @@ namespace jp.co.alritor.ocr.ykakeibo
                             rowSisyutsu.SisyutsuShiharaiBi = getHikiotoshiBi(rowSisyutsu.SisyutsuBi, rowSisyutsu.SisyutsuCreditID);
                             rowSisyutsu.SisyutsuHikiotoshiKubun = 0;
                         }
-                        else if (rowSisyutsu.SisyutsuShiharaiKubun == 4)
+                        else if (rowSisyutsu.SisyutsuShiharaiKubun == (int)ShiharaiKubun.ElectronicMoney)
                         {
                             //電子マネー
                             rowSisyutsu.SisyutsuEMoneyID = insertSisyutsuData.TeikiSisyutsuRow.TeikisisyutsuEMoneyID;
                         }
-                        else if (rowSisyutsu.SisyutsuShiharaiKubun == 5)
+                        else if (rowSisyutsu.SisyutsuShiharaiKubun == (int)ShiharaiKubun.PointCard)
                         {
                             //ポイントカード
                             rowSisyutsu.SisyutsuPointCardID = insertSisyutsuData.TeikiSisyutsuRow.TeikisisyutsuPointCardID;
@@ -601,21 +601,21 @@ namespace jp.co.alritor.ocr.ykakeibo
                             // subtracts this entry's amount and writes it back. No lower bound is
                             // checked, so a balance can go negative. Credit payments (3) change no
                             // balance here.
-                            case 2:
+                            case (int)ShiharaiKubun.Bank:
                                 KakeiboDataSet.M_BankRow rowBank = SelectBank(rowSisyutsu.SisyutsuBankID);
                                 rowBank.BankAmount = rowBank.BankAmount - rowSisyutsu.SisyutsuGokei;
 
                                 UpdateBank(rowSisyutsu.SisyutsuBankID, rowBank);
                                 break;
 
-                            case 4:
+                            case (int)ShiharaiKubun.ElectronicMoney:
                                 KakeiboDataSet.M_ElectronicMoneyRow rowElectronicMoney = SelectElectronicMoney(rowSisyutsu.SisyutsuEMoneyID);
                                 rowElectronicMoney.ElectronicMoneyAmount = rowElectronicMoney.ElectronicMoneyAmount - rowSisyutsu.SisyutsuGokei;
 
                                 UpdateElectronicMoney(rowSisyutsu.SisyutsuEMoneyID, rowElectronicMoney);
                                 break;
 
-                            case 5:
+                            case (int)ShiharaiKubun.PointCard:
                                 KakeiboDataSet.M_PointCardRow rowPointCard = SelectPointCard(rowSisyutsu.SisyutsuPointCardID);
                                 rowPointCard.PointCardPointKingaku = rowPointCard.PointCardPointKingaku - rowSisyutsu.SisyutsuGokei;
 

@@ -563,14 +563,13 @@ namespace jp.co.alritor.ocr.ykakeibo
                 string strSisyutsuShiharaiKubunClause = "";
                 // Only payment types 1 to 5 add a SisyutsuShiharaiKubun filter. Any other value,
                 // such as 0, leaves both clauses empty and includes every payment type.
-                int ic = intShiharai;
-                switch (ic)
+                switch (intShiharai)
                 {
-                    case 1:
-                    case 2:
-                    case 3:
-                    case 4:
-                    case 5:
+                    case (int)ShiharaiKubun.Money:
+                    case (int)ShiharaiKubun.Bank:
+                    case (int)ShiharaiKubun.CreditCard:
+                    case (int)ShiharaiKubun.ElectronicMoney:
+                    case (int)ShiharaiKubun.PointCard:
                         strSisyutsuClause = "AND (T6.";
                         str2SisyutsuClause = "AND (T2.";
                         strSisyutsuShiharaiKubunClause += "SisyutsuShiharaiKubun = " + intShiharai + ") ";
