@@ -645,7 +645,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
                         cmbHimoku.Items.Clear();
                         cmbHimoku.Items.Add(fgGoukei.GetData(fgGoukei.Row, "himoku"));
                         cmbHimoku.SelectedIndex = 0;
-                    } else if (m_iEditStatus == 3) {
+                    } else if (m_iEditStatus == c_EditStatusEdit) {
                         cmbHimoku.Text = fgGoukei.GetData(fgGoukei.Row, "himoku").ToString();
                     }
 
@@ -682,7 +682,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
                             dateHikiotoshi.Visible = false;
                             break;
 
-                        case 2://銀行
+                        case c_ShiharaiKouza://銀行
                             m_iBankID = (int)fgGoukei.GetData(fgGoukei.Row, c_grGoukei_bankID);
                             KakeiboDataSet.M_BankRow rowBank = m_dbCtl.SelectBank(m_iBankID);
                             if (m_bStatus == false) {
@@ -697,7 +697,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
                             dateHikiotoshi.Visible = false;
                             break;
 
-                        case 3://クレジット
+                        case c_ShiharaiCredit://クレジット
                             m_iHikiotoshiKubunn = (byte)fgGoukei.GetData(fgGoukei.Row, c_grGoukei_HikiotoshiKubun);
                             m_iCreditID = (int)fgGoukei.GetData(fgGoukei.Row, c_grGoukei_creditID);
                             KakeiboDataSet.M_CreditCardRow rowCc = m_dbCtl.SelectCreditCard(m_iCreditID);
@@ -716,7 +716,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
                             dateHikiotoshi.Visible = true;
                             break;
 
-                        case 4://電子マネー
+                        case c_ShiharaiEMoney://電子マネー
                             m_iEMoneyID = (int)fgGoukei.GetData(fgGoukei.Row, c_grGoukei_EMoneyID);
                             KakeiboDataSet.M_ElectronicMoneyRow rowEm = null;
                             rowEm = m_dbCtl.SelectElectronicMoney(m_iEMoneyID);
@@ -733,7 +733,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
                             dateHikiotoshi.Visible = false;
                             break;
 
-                        case 5://ポイントカード
+                        case c_ShiharaiPoint://ポイントカード
                             m_iPointCardID = (int)fgGoukei.GetData(fgGoukei.Row, c_grGoukei_PointCardID);
                             KakeiboDataSet.M_PointCardRow rowPc = null;
                             rowPc = m_dbCtl.SelectPointCard(m_iPointCardID);

@@ -42,7 +42,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         SetEdtbtnDisable();
                         // Edit status 1 has a scanned image file of its own. The image is cleared
                         // from the viewer before the file is deleted.
-                        if (m_iEditStatus == 1)
+                        if (m_iEditStatus == c_EditStatusReceipt)
                         {
                             string strPath = ((FrmMain)ParentForm).receiptImgFolder + @"\";
                             string strFileName = m_filename_wk + c_TIF;

@@ -26,7 +26,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             try
             {
                 //カレンと選択した行を取得する
-                if (((C1FlexGrid)fgMeisai).Row < 1)
+                if (fgMeisai.Row < 1)
                 {
                     return;
                 }
@@ -61,7 +61,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         // 5 from the item name, 4 from the price, 3 from himoku, 2 from utiwake
                         // and 1 from memo. These are the columns that remain to the right, which
                         // the per-cell switch below fills in order.
-                        switch (((C1FlexGrid)fgMeisai).Cols[((C1FlexGrid)fgMeisai).Col].Name)
+                        switch (fgMeisai.Cols[fgMeisai.Col].Name)
 	                    {
                             
 		                    case c_grMeisai_Hinmei:
@@ -72,7 +72,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 {
                                     Program.kakeiboMessages.getMessage
                                     (KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, 47, 1);
-                                    ((C1FlexGrid)fgMeisai).Row = -1;
+                                    fgMeisai.Row = -1;
                                     // Row is set to -1 before returning so no cell stays selected
                                     // after the error message.
                                     return;
@@ -83,7 +83,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 {
                                     Program.kakeiboMessages.getMessage
                                     (KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, 47, 2);
-                                    ((C1FlexGrid)fgMeisai).Row = -1;
+                                    fgMeisai.Row = -1;
                                     return;
                                 }
 			                    break;
@@ -92,7 +92,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 {
                                     Program.kakeiboMessages.getMessage
                                     (KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, 47, 3);
-                                    ((C1FlexGrid)fgMeisai).Row = -1;
+                                    fgMeisai.Row = -1;
                                     return;
                                 }
 			                    break;
@@ -101,7 +101,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 {
                                     Program.kakeiboMessages.getMessage
                                     (KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, 47, 4);
-                                    ((C1FlexGrid)fgMeisai).Row = -1;
+                                    fgMeisai.Row = -1;
                                     return;
                                 }
 			                    break;
@@ -110,7 +110,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 {
                                     Program.kakeiboMessages.getMessage
                                     (KakeiboConst.messageID.PASTEERROROVER, KakeiboConst.classID.CTLEXPENDITURE, 47, 5);
-                                    ((C1FlexGrid)fgMeisai).Row = -1;
+                                    fgMeisai.Row = -1;
                                     return;
                                 }
 			                    break;
@@ -118,20 +118,20 @@ namespace jp.co.alritor.ocr.ykakeibo
                        
                         // When the target row is the grid's new-row template, a real row is added
                         // before writing to it. This is how a multi-line paste grows the grid.
-                        if(((C1FlexGrid)fgMeisai).Rows[((C1FlexGrid)fgMeisai).Row + iGridRow].IsNew == true)
+                        if(fgMeisai.Rows[fgMeisai.Row + iGridRow].IsNew == true)
                         {
                             // m_bStatus is held false only while the row is added. Handlers in
                             // this class that test it take their false branch during the add.
                             m_bStatus = false;
-                            ((C1FlexGrid)fgMeisai).Rows.Add();
+                            fgMeisai.Rows.Add();
                             m_bStatus = true;
                             
                             // If adding the row left the cursor on the new-row template, it is
                             // moved back one row. Row + iGridRow then still points at the rows
                             // being filled.
-                            if(((C1FlexGrid)fgMeisai).Rows[((C1FlexGrid)fgMeisai).Row].IsNew == true)
+                            if(fgMeisai.Rows[fgMeisai.Row].IsNew == true)
                             {
-                                ((C1FlexGrid)fgMeisai).Row--;
+                                fgMeisai.Row--;
                             }
                         }
 
@@ -139,17 +139,17 @@ namespace jp.co.alritor.ocr.ykakeibo
                         // lands in column Col + k.
                         for (int iSecCol = 0; iSecCol < arClip_cell.Length; iSecCol++, iGridCol++)
                         {
-                            switch (((C1FlexGrid)fgMeisai).Cols[((C1FlexGrid)fgMeisai).Col + iGridCol].Name)
+                            switch (fgMeisai.Cols[fgMeisai.Col + iGridCol].Name)
                             {
                                 // Pasting an item name also fills himoku and utiwake for the same
                                 // row through SetMeisaiHinmeiInit. A later himoku or utiwake cell
                                 // on the same line then overwrites them.
                                 case c_grMeisai_Hinmei:
-                                    ((C1FlexGrid)fgMeisai).SetData(((C1FlexGrid)fgMeisai).Row + iGridRow, ((C1FlexGrid)fgMeisai).Col + iGridCol, arClip_cell[iSecCol].Trim());
-                                    CellRange crHimoku = ((C1FlexGrid)fgMeisai).GetCellRange(((C1FlexGrid)fgMeisai).Row + iGridRow,
-                                                                               ((C1FlexGrid)fgMeisai).Cols.IndexOf("himoku"));
-                                    CellRange crUchi = ((C1FlexGrid)fgMeisai).GetCellRange(((C1FlexGrid)fgMeisai).Row + iGridRow,
-                                                                              ((C1FlexGrid)fgMeisai).Cols.IndexOf("utiwake"));
+                                    fgMeisai.SetData(fgMeisai.Row + iGridRow, fgMeisai.Col + iGridCol, arClip_cell[iSecCol].Trim());
+                                    CellRange crHimoku = fgMeisai.GetCellRange(fgMeisai.Row + iGridRow,
+                                                                               fgMeisai.Cols.IndexOf("himoku"));
+                                    CellRange crUchi = fgMeisai.GetCellRange(fgMeisai.Row + iGridRow,
+                                                                              fgMeisai.Cols.IndexOf("utiwake"));
                                     SetMeisaiHinmeiInit(arClip_cell[iSecCol].Trim(), crHimoku, crUchi);
                                     break;
                                 case c_grMeisai_Kakaku:
@@ -182,11 +182,11 @@ namespace jp.co.alritor.ocr.ykakeibo
                                     // the number 0 in the cell instead of the string.
                                     if (Regex.IsMatch(strKakaku, "^[0-9-]+$"))
                                     {
-                                        ((C1FlexGrid)fgMeisai).SetData(((C1FlexGrid)fgMeisai).Row + iGridRow, ((C1FlexGrid)fgMeisai).Col + iGridCol, strKakaku);
+                                        fgMeisai.SetData(fgMeisai.Row + iGridRow, fgMeisai.Col + iGridCol, strKakaku);
                                     }
                                     else
                                     {
-                                        ((C1FlexGrid)fgMeisai).SetData(((C1FlexGrid)fgMeisai).Row + iGridRow, ((C1FlexGrid)fgMeisai).Col + iGridCol, 0);
+                                        fgMeisai.SetData(fgMeisai.Row + iGridRow, fgMeisai.Col + iGridCol, 0);
                                     }
                                     // The total label is recalculated after every pasted price, so
                                     // it is current even if a later line fails.
@@ -202,16 +202,16 @@ namespace jp.co.alritor.ocr.ykakeibo
                                     // name, because the code is the key saved to the database.
                                     if (iFind == -1)
                                     {
-                                        ((C1FlexGrid)fgMeisai).SetData(((C1FlexGrid)fgMeisai).Row + iGridRow, ((C1FlexGrid)fgMeisai).Col + iGridCol, 0);
+                                        fgMeisai.SetData(fgMeisai.Row + iGridRow, fgMeisai.Col + iGridCol, 0);
                                     }
                                     else
                                     {
                                         int iNum = ((KakeiboDataSet.M_HimokuRow)dv[iFind].Row).HimokuCode;
-                                        ((C1FlexGrid)fgMeisai).SetData(((C1FlexGrid)fgMeisai).Row + iGridRow, ((C1FlexGrid)fgMeisai).Col + iGridCol, iNum);
+                                        fgMeisai.SetData(fgMeisai.Row + iGridRow, fgMeisai.Col + iGridCol, iNum);
                                     }
 
-                                    CellRange cr = ((C1FlexGrid)fgMeisai).GetCellRange(((C1FlexGrid)fgMeisai).Row + iGridRow, ((C1FlexGrid)fgMeisai).Col + iGridCol);
-                                    CellRange cr2 = ((C1FlexGrid)fgMeisai).GetCellRange(((C1FlexGrid)fgMeisai).Row + iGridRow, ((C1FlexGrid)fgMeisai).Cols["utiwake"].Index);
+                                    CellRange cr = fgMeisai.GetCellRange(fgMeisai.Row + iGridRow, fgMeisai.Col + iGridCol);
+                                    CellRange cr2 = fgMeisai.GetCellRange(fgMeisai.Row + iGridRow, fgMeisai.Cols["utiwake"].Index);
 
                                     // The utiwake choices depend on the himoku code, so they are
                                     // rebuilt for this row right after the code is set.
@@ -219,10 +219,10 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                                     break;
                                 case "utiwake":
-                                    ((C1FlexGrid)fgMeisai).SetData(((C1FlexGrid)fgMeisai).Row + iGridRow, ((C1FlexGrid)fgMeisai).Col + iGridCol, arClip_cell[iSecCol].Trim());
+                                    fgMeisai.SetData(fgMeisai.Row + iGridRow, fgMeisai.Col + iGridCol, arClip_cell[iSecCol].Trim());
                                     break;
                                 case c_grMeisai_Memo:
-                                    ((C1FlexGrid)fgMeisai).SetData(((C1FlexGrid)fgMeisai).Row + iGridRow, ((C1FlexGrid)fgMeisai).Col + iGridCol, arClip_cell[iSecCol].Trim());
+                                    fgMeisai.SetData(fgMeisai.Row + iGridRow, fgMeisai.Col + iGridCol, arClip_cell[iSecCol].Trim());
                                     break;
                                 default: break;
                             }
@@ -269,15 +269,15 @@ namespace jp.co.alritor.ocr.ykakeibo
             try
             {
                 // Row 0 is the header, so summing starts at row 1.
-                for (int i = 1; i < ((C1FlexGrid)fgMeisai).Rows.Count; i++)
+                for (int i = 1; i < fgMeisai.Rows.Count; i++)
                 {
-                    if (((C1FlexGrid)fgMeisai).GetData(i, c_grMeisai_Kakaku) != null)
+                    if (fgMeisai.GetData(i, c_grMeisai_Kakaku) != null)
                     {
                         iLocal++;
                         // The cell value is cast to int and summed as decimal, so a row whose
                         // price cell holds something other than a boxed int ends in the catch
                         // below.
-                        decVol = decVol + (int)((C1FlexGrid)fgMeisai).GetData(i, c_grMeisai_Kakaku);
+                        decVol = decVol + (int)fgMeisai.GetData(i, c_grMeisai_Kakaku);
                     }
                 }
 
@@ -323,7 +323,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // the header row.
                 if (m_bStatus == false)
                 {
-                    ((C1FlexGrid)fgMeisai).Row = 0;
+                    fgMeisai.Row = 0;
                 }
             }
             catch (KakeiboException kExp)
@@ -359,8 +359,8 @@ namespace jp.co.alritor.ocr.ykakeibo
                 //総計から明細に戻ってきた場合に、最後に選択した行に戻る
                 if (m_bStatus == true && m_grMeisaiColPos != 0 && m_grMeisaiRowPos != 0)
                 {
-                    ((C1FlexGrid)fgMeisai).Row = m_grMeisaiRowPos;
-                    ((C1FlexGrid)fgMeisai).Col = m_grMeisaiColPos;
+                    fgMeisai.Row = m_grMeisaiRowPos;
+                    fgMeisai.Col = m_grMeisaiColPos;
                 }
             }
             catch (KakeiboException kExp)
@@ -393,10 +393,10 @@ namespace jp.co.alritor.ocr.ykakeibo
         {
             try
             {
-                if (e.Col == ((C1FlexGrid)fgMeisai).Cols["himoku"].Index ||
-                    e.Col == ((C1FlexGrid)fgMeisai).Cols["utiwake"].Index)
+                if (e.Col == fgMeisai.Cols["himoku"].Index ||
+                    e.Col == fgMeisai.Cols["utiwake"].Index)
                 {
-                    ComboBox cbBox = (((C1FlexGrid)fgMeisai).Editor as ComboBox);
+                    ComboBox cbBox = (fgMeisai.Editor as ComboBox);
                     if (cbBox != null)
                     {
                         // 5 items of 31 pixels plus 7 pixels of border gives 162, so five entries
@@ -441,7 +441,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // colors when the state becomes active.
                 if (m_bStatus == false)
                 {
-                    foreach (Column _col in ((C1FlexGrid)fgMeisai).Cols)
+                    foreach (Column _col in fgMeisai.Cols)
                     {
                         if (_col != null)
                         {
@@ -574,7 +574,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
             // The withdrawal date is enabled only for payment kind 3. For other kinds it stays as
             // GoukeiEditDisable left it.
-            if (m_iShiharaiKubun == 3)
+            if (m_iShiharaiKubun == c_ShiharaiCredit)
             {
                 dateHikiotoshi.Enabled = true;
             }
@@ -702,7 +702,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 }
                 // For payment kind 3 the withdrawal date depends on the expense date, so the
                 // payment handler and the withdrawal-date check are run again.
-                if (m_iShiharaiKubun == 3)
+                if (m_iShiharaiKubun == c_ShiharaiCredit)
                 {
                     cmbShiharai_SelectedValueChanged(sender, e);
                     hikiotoshiBiCheck(sender, e);
@@ -747,60 +747,60 @@ namespace jp.co.alritor.ocr.ykakeibo
                 for (int i = 0; i < m_sisyutu.T_Sisyutsu.Count; i++)
                 {
                     //グリッド
-                    ((C1FlexGrid)fgGoukei).Rows.Add();
-                    ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_ID, m_sisyutu.T_Sisyutsu[i].SisyutsuZanteiID);
-                    ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_DbID, m_sisyutu.T_Sisyutsu[i].SisyutsuID);
+                    fgGoukei.Rows.Add();
+                    fgGoukei.SetData(i + 1, c_grGoukei_ID, m_sisyutu.T_Sisyutsu[i].SisyutsuZanteiID);
+                    fgGoukei.SetData(i + 1, c_grGoukei_DbID, m_sisyutu.T_Sisyutsu[i].SisyutsuID);
 
                     // Only receipt entries (kind 1) carry an image file name. For other kinds the
                     // image cell is left empty.
-                    if (m_sisyutu.T_Sisyutsu[i].SisyutsuKubun == 1)
+                    if (m_sisyutu.T_Sisyutsu[i].SisyutsuKubun == KakeiboConst.kubun.RECEIPT)
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Img, m_sisyutu.T_Sisyutsu[i].SisyutsuReceiptIMGFileMei);
+                        fgGoukei.SetData(i + 1, c_grGoukei_Img, m_sisyutu.T_Sisyutsu[i].SisyutsuReceiptIMGFileMei);
                     }
 
                     // A kind other than 1, 2 or 3 leaves the kind cell empty.
                     switch (m_sisyutu.T_Sisyutsu[i].SisyutsuKubun)
                     {
-                        case 1:
-                            ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Kubun, c_KubunReceipt);
+                        case KakeiboConst.kubun.RECEIPT:
+                            fgGoukei.SetData(i + 1, c_grGoukei_Kubun, c_KubunReceipt);
                             break;
-                        case 2:
-                            ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Kubun, c_KubunManual);
+                        case KakeiboConst.kubun.MANUAL:
+                            fgGoukei.SetData(i + 1, c_grGoukei_Kubun, c_KubunManual);
                             break;
-                        case 3:
-                            ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Kubun, c_KubunTeiki);
+                        case KakeiboConst.kubun.TEIKI:
+                            fgGoukei.SetData(i + 1, c_grGoukei_Kubun, c_KubunTeiki);
                             break;
                     }
-                    ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Date, m_sisyutu.T_Sisyutsu[i].SisyutsuBi);
+                    fgGoukei.SetData(i + 1, c_grGoukei_Date, m_sisyutu.T_Sisyutsu[i].SisyutsuBi);
                     //店舗名
                     if (m_sisyutu.T_Sisyutsu[i].IsSisyutsuTenpoMeiNull())
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Tenpo, "");
+                        fgGoukei.SetData(i + 1, c_grGoukei_Tenpo, "");
                     }
                     else
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Tenpo, m_sisyutu.T_Sisyutsu[i].SisyutsuTenpoMei);
+                        fgGoukei.SetData(i + 1, c_grGoukei_Tenpo, m_sisyutu.T_Sisyutsu[i].SisyutsuTenpoMei);
                     }
                     //店舗住所
                     if (m_sisyutu.T_Sisyutsu[i].IsSisyutsuTenpoAddressNull())
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Address, "");
+                        fgGoukei.SetData(i + 1, c_grGoukei_Address, "");
                     }
                     else
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Address, m_sisyutu.T_Sisyutsu[i].SisyutsuTenpoAddress);
+                        fgGoukei.SetData(i + 1, c_grGoukei_Address, m_sisyutu.T_Sisyutsu[i].SisyutsuTenpoAddress);
                     }
                     //店舗TEL
                     if (m_sisyutu.T_Sisyutsu[i].IsSisyutsuTenpoTelNull())
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Tel, "");
+                        fgGoukei.SetData(i + 1, c_grGoukei_Tel, "");
                     }
                     else
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Tel, m_sisyutu.T_Sisyutsu[i].SisyutsuTenpoTel);
+                        fgGoukei.SetData(i + 1, c_grGoukei_Tel, m_sisyutu.T_Sisyutsu[i].SisyutsuTenpoTel);
                     }
                     
-                    ((C1FlexGrid)fgGoukei).SetData(i + 1, "himoku", m_himoku.FindByHimokuCode(m_sisyutu.T_Sisyutsu[i].SisyutsuHimokuCode).HimokuMei);
+                    fgGoukei.SetData(i + 1, "himoku", m_himoku.FindByHimokuCode(m_sisyutu.T_Sisyutsu[i].SisyutsuHimokuCode).HimokuMei);
                     
 
 
@@ -808,79 +808,79 @@ namespace jp.co.alritor.ocr.ykakeibo
                     // stored as null so they stay apart from real values.
                     if (m_sisyutu.T_Sisyutsu[i].IsSisyutsuUchiwakeMeiNull())
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, "utiwake", "");
+                        fgGoukei.SetData(i + 1, "utiwake", "");
                     }
                     else
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, "utiwake", m_sisyutu.T_Sisyutsu[i].SisyutsuUchiwakeMei);
+                        fgGoukei.SetData(i + 1, "utiwake", m_sisyutu.T_Sisyutsu[i].SisyutsuUchiwakeMei);
                     }
 
-                    ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Kei, m_sisyutu.T_Sisyutsu[i].SisyutsuGokei);
-                    ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_Mode, m_sisyutu.T_Sisyutsu[i].SisyutsuSaveKubun);
-                    ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_shiharaiKubun, m_sisyutu.T_Sisyutsu[i].SisyutsuShiharaiKubun);
+                    fgGoukei.SetData(i + 1, c_grGoukei_Kei, m_sisyutu.T_Sisyutsu[i].SisyutsuGokei);
+                    fgGoukei.SetData(i + 1, c_grGoukei_Mode, m_sisyutu.T_Sisyutsu[i].SisyutsuSaveKubun);
+                    fgGoukei.SetData(i + 1, c_grGoukei_shiharaiKubun, m_sisyutu.T_Sisyutsu[i].SisyutsuShiharaiKubun);
 
                     if (m_sisyutu.T_Sisyutsu[i].IsSisyutsuBankIDNull())
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_bankID, null);
+                        fgGoukei.SetData(i + 1, c_grGoukei_bankID, null);
                     }
                     else
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_bankID, m_sisyutu.T_Sisyutsu[i].SisyutsuBankID);
+                        fgGoukei.SetData(i + 1, c_grGoukei_bankID, m_sisyutu.T_Sisyutsu[i].SisyutsuBankID);
                     }
                     
                     if (m_sisyutu.T_Sisyutsu[i].IsSisyutsuCreditIDNull())
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_creditID, null);
+                        fgGoukei.SetData(i + 1, c_grGoukei_creditID, null);
                     }
                     else
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_creditID, m_sisyutu.T_Sisyutsu[i].SisyutsuCreditID);
+                        fgGoukei.SetData(i + 1, c_grGoukei_creditID, m_sisyutu.T_Sisyutsu[i].SisyutsuCreditID);
                     }
 
                     if (m_sisyutu.T_Sisyutsu[i].IsSisyutsuShiharaiBiNull())
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_hikiotoshiBi, null);
+                        fgGoukei.SetData(i + 1, c_grGoukei_hikiotoshiBi, null);
                     }
                     else
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_hikiotoshiBi, m_sisyutu.T_Sisyutsu[i].SisyutsuShiharaiBi);
+                        fgGoukei.SetData(i + 1, c_grGoukei_hikiotoshiBi, m_sisyutu.T_Sisyutsu[i].SisyutsuShiharaiBi);
                     }
 
                     if (m_sisyutu.T_Sisyutsu[i].IsSisyutsuHikiotoshiKubunNull())
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_HikiotoshiKubun, null);
+                        fgGoukei.SetData(i + 1, c_grGoukei_HikiotoshiKubun, null);
                     }
                     else
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_HikiotoshiKubun, m_sisyutu.T_Sisyutsu[i].SisyutsuHikiotoshiKubun);
+                        fgGoukei.SetData(i + 1, c_grGoukei_HikiotoshiKubun, m_sisyutu.T_Sisyutsu[i].SisyutsuHikiotoshiKubun);
                     }
                     
                     if (m_sisyutu.T_Sisyutsu[i].IsSisyutsuEMoneyIDNull())
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_EMoneyID, null);
+                        fgGoukei.SetData(i + 1, c_grGoukei_EMoneyID, null);
                     }
                     else
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_EMoneyID, m_sisyutu.T_Sisyutsu[i].SisyutsuEMoneyID);
+                        fgGoukei.SetData(i + 1, c_grGoukei_EMoneyID, m_sisyutu.T_Sisyutsu[i].SisyutsuEMoneyID);
                     }
 
                     
                     if (m_sisyutu.T_Sisyutsu[i].IsSisyutsuPointCardIDNull())
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_PointCardID, null);
+                        fgGoukei.SetData(i + 1, c_grGoukei_PointCardID, null);
                     }
                     else
                     {
-                        ((C1FlexGrid)fgGoukei).SetData(i + 1, c_grGoukei_PointCardID, m_sisyutu.T_Sisyutsu[i].SisyutsuPointCardID);
+                        fgGoukei.SetData(i + 1, c_grGoukei_PointCardID, m_sisyutu.T_Sisyutsu[i].SisyutsuPointCardID);
                     }
                 }
 
                 // m_bInit is set only after every row is filled.
                 m_bInit = true;
 
-                ((C1FlexGrid)fgGoukei).Row = m_sisyutu.T_Sisyutsu.Count;
+                fgGoukei.Row = m_sisyutu.T_Sisyutsu.Count;
 
-                ((C1FlexGrid)fgGoukei).Col = ((C1FlexGrid)fgGoukei).Cols[c_grGoukei_Kubun].Index;
+                fgGoukei.Col = fgGoukei.Cols[c_grGoukei_Kubun].Index;
 
                 //グリッドの最後に位置する行の保存
                 m_grGoukeiRowPos = fgGoukei.Row;

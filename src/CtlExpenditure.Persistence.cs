@@ -201,7 +201,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 {
                     // 編集フラグ判定
                     if (fgMeisai.GetData(i + 1, c_grMeisai_Flg) != null
-                        && (int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) != 0)
+                        && (int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) != KakeiboConst.addUpdFlg.COMMON)
                     {
                         // 編集フラグ判定
                         if ((int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) == KakeiboConst.addUpdFlg.ADD)
@@ -300,7 +300,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 for (int i = 0; i < fgMeisai.Rows.Count - 1; i++)
                 {
                     if (fgMeisai.GetData(i + 1, c_grMeisai_Flg) != null
-                        && (int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) != 0)
+                        && (int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) != KakeiboConst.addUpdFlg.COMMON)
                     {
                         // Items are learned only when they have a category code other than 0 and a
                         // sub-item name that is not empty.
@@ -421,7 +421,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 for (int i = 0; i < fgMeisai.Rows.Count - 1; i++)
                 {
                     if (fgMeisai.GetData(i + 1, c_grMeisai_Flg) != null
-                        && (int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) != 0)
+                        && (int)fgMeisai.GetData(i + 1, c_grMeisai_Flg) != KakeiboConst.addUpdFlg.COMMON)
                     {
                         // 編集状態フラグ更新(支出明細グリッド)
                          id = (int)fgMeisai.GetData(i + 1, c_grMeisai_Id);

@@ -258,7 +258,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             // A value of 1 selects the auto-cut path. Buttons and menu actions are disabled before
             // it starts so a second import cannot overlap; the method returns there and leaves
             // ctrlKeyDown set.
-            if (1 == kihonSetteiRow.KihonSetteiAutoCut)
+            if (KakeiboConst.isValid.VALID == kihonSetteiRow.KihonSetteiAutoCut)
             {
                 SetCtlbtnDisable();
                 ((FrmMain)this.ParentForm).enableActionForExec(false);

@@ -193,21 +193,21 @@ namespace jp.co.alritor.ocr.ykakeibo {
         //iPhoneで読み込んだレシートを編集した場合
         private void SetStatusReceipt() {
             m_bStatus = true;
-            m_iEditStatus = 1;
+            m_iEditStatus = c_EditStatusReceipt;
             ((FrmMain)ParentForm).setEditting();
         }
 
         //支出を手入力した場合
         private void SetStatusManual() {
             m_bStatus = true;
-            m_iEditStatus = 2;
+            m_iEditStatus = c_EditStatusManual;
             ((FrmMain)ParentForm).setEditting();
         }
 
         //支出を編集した場合
         private void SetStatusEdit() {
             m_bStatus = true;
-            m_iEditStatus = 3;
+            m_iEditStatus = c_EditStatusEdit;
             ((FrmMain)ParentForm).setEditting();
         }
 
@@ -489,44 +489,44 @@ namespace jp.co.alritor.ocr.ykakeibo {
                         // or manual entry, every row is a new insert with id 0, even if an id is
                         // present.
                         switch (m_iEditStatus) {
-                            case 1:
-                            case 2:
+                            case c_EditStatusReceipt:
+                            case c_EditStatusManual:
                                 fgMeisai.SetData(i, c_grMeisai_Id, 0);
-                                fgMeisai.SetData(i, c_grMeisai_Flg, 1); // insert
+                                fgMeisai.SetData(i, c_grMeisai_Flg, KakeiboConst.addUpdFlg.ADD); // insert
                                 break;
-                            case 3:
+                            case c_EditStatusEdit:
                                 // In edit mode, an id that is null or 0 marks a row that has not
                                 // been saved yet, so it is inserted rather than updated.
                                 if (fgMeisai.GetData(i, c_grMeisai_Id) == null
                                         || (int)fgMeisai.GetData(i, c_grMeisai_Id) == 0) {
                                     fgMeisai.SetData(i, c_grMeisai_Id, 0);
-                                    fgMeisai.SetData(i, c_grMeisai_Flg, 1); // insert
+                                    fgMeisai.SetData(i, c_grMeisai_Flg, KakeiboConst.addUpdFlg.ADD); // insert
                                 } else {
-                                    fgMeisai.SetData(i, c_grMeisai_Flg, 2); // update
+                                    fgMeisai.SetData(i, c_grMeisai_Flg, KakeiboConst.addUpdFlg.UPD); // update
                                 }
                                 break;
                         }
 
                     } else {
                         switch (m_iEditStatus) {
-                            case 1:
-                            case 2:
+                            case c_EditStatusReceipt:
+                            case c_EditStatusManual:
                                 if (fgMeisai.GetData(i, c_grMeisai_Id) != null) {
                                     // An empty row that was never saved has its user data cleared
                                     // and gets flag 0, so nothing is written for it.
                                     fgMeisai.Rows[i].Clear(C1.Win.C1FlexGrid.ClearFlags.UserData);
-                                    fgMeisai.SetData(i, c_grMeisai_Flg, 0); // none
+                                    fgMeisai.SetData(i, c_grMeisai_Flg, KakeiboConst.addUpdFlg.COMMON); // none
                                 }
                                 break;
-                            case 3:
+                            case c_EditStatusEdit:
                                 if (fgMeisai.GetData(i, c_grMeisai_Id) != null) {
                                     if ((int)fgMeisai.GetData(i, c_grMeisai_Id) == 0) {
                                         fgMeisai.Rows[i].Clear(C1.Win.C1FlexGrid.ClearFlags.UserData);
-                                        fgMeisai.SetData(i, c_grMeisai_Flg, 0); // none
+                                        fgMeisai.SetData(i, c_grMeisai_Flg, KakeiboConst.addUpdFlg.COMMON); // none
                                     } else {
                                         // An emptied row that already has an id is marked for
                                         // deletion rather than cleared.
-                                        fgMeisai.SetData(i, c_grMeisai_Flg, 3); // delete
+                                        fgMeisai.SetData(i, c_grMeisai_Flg, KakeiboConst.addUpdFlg.DEL); // delete
                                     }
                                 }
                                 break;
