@@ -568,8 +568,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             // The last character, 度, is dropped so that "2024年3月度" becomes "2024年3月" before
             // parsing. Parsing that year-and-month text depends on the current culture, and the
             // day comes out as 1.
-            DateTime dateReturn = System.Convert.ToDateTime(strDest.Substring(0, strDest.Length - 1));
-            return dateReturn;
+            return System.Convert.ToDateTime(strDest.Substring(0, strDest.Length - 1));
         }
 
         /// <summary>
@@ -584,14 +583,12 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// <returns>ヘッダ文字列</returns>
         private string ConvDateLabelFormat(DateTime dtDest)
         {
-            string strDest;
 
             // m_conDateFormat puts no leading zero on the month, so 15 March 2024 becomes
             // "2024年3月度". GetDateFromLabel reads this text back, so the two formats must change
             // together.
-            strDest = dtDest.ToString(m_conDateFormat);
+            return dtDest.ToString(m_conDateFormat);
 
-            return strDest;
         }
 
         /// <summary>

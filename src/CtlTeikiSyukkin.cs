@@ -630,7 +630,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 				KakeiboDataSet.M_TeikiSisyutsuDataTable sisyutsuDataTable = db.SelectTeikiSisyutsu();
 				foreach( KakeiboDataSet.M_TeikiSisyutsuRow dr in sisyutsuDataTable )
 				{
-					if(dr.TeikisisyutsuShiharaiKubun == 2)
+					if(dr.TeikisisyutsuShiharaiKubun == (int)ClsDbAccess.ShiharaiKubun.Bank)
 					{
 						// Packs the account into the single payment-method value that the grid's
 						// drop-down uses: account ID times ten plus the method code (2 bank, 3
@@ -639,15 +639,15 @@ namespace jp.co.alritor.ocr.ykakeibo
 						// bank. Cash (1) and any other code are left as stored.
 						dr.TeikisisyutsuShiharaiKubun = dr.TeikisisyutsuBankID * 10 + dr.TeikisisyutsuShiharaiKubun;
 					}
-					else if(dr.TeikisisyutsuShiharaiKubun == 3)
+					else if(dr.TeikisisyutsuShiharaiKubun == (int)ClsDbAccess.ShiharaiKubun.CreditCard)
 					{
 						dr.TeikisisyutsuShiharaiKubun = dr.TeikisisyutsuCreditID * 10 + dr.TeikisisyutsuShiharaiKubun;
 					}
-					else if(dr.TeikisisyutsuShiharaiKubun == 4)
+					else if(dr.TeikisisyutsuShiharaiKubun == (int)ClsDbAccess.ShiharaiKubun.ElectronicMoney)
 					{
 						dr.TeikisisyutsuShiharaiKubun = dr.TeikisisyutsuEMoneyID * 10 + dr.TeikisisyutsuShiharaiKubun;
 					}
-					else if(dr.TeikisisyutsuShiharaiKubun == 5)
+					else if(dr.TeikisisyutsuShiharaiKubun == (int)ClsDbAccess.ShiharaiKubun.PointCard)
 					{
 						dr.TeikisisyutsuShiharaiKubun = dr.TeikisisyutsuPointCardID * 10 + dr.TeikisisyutsuShiharaiKubun;
 					}
@@ -758,7 +758,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 						case ColumnName.ShiharaiTsukiKubun:
 							//支払月区分リストを作成
 							//規定値を作成
-							list.Add((byte)ColumnDefaultValue.ShiharaiTsukiKubun,"");
+							list.Add(ColumnDefaultValue.ShiharaiTsukiKubun,"");
 							foreach( KakeiboDataSet.M_ShiharaiTsukiKubunRow tr in dtShiharaiTsukiKubun )
 							{
 								list.Add(tr.ShiharaiTsukiKubunCode,tr.ShiharaiTsukiKubunMei);
@@ -770,7 +770,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
 						case ColumnName.ShiharaiKubun:
 						//支払区分リストを作成
-							list.Add((int)ColumnDefaultValue.ShiharaiKubun,"");
+							list.Add(ColumnDefaultValue.ShiharaiKubun,"");
 							// 1 is cash, which has no account and is stored unpacked.
 							list.Add(1,"現金");
 
@@ -2094,19 +2094,19 @@ namespace jp.co.alritor.ocr.ykakeibo
 				KakeiboDataSet.T_SisyutsuYoteiDataTable yoteiDataTable = db.SelectSisyutsuYotei();
 				foreach( KakeiboDataSet.T_SisyutsuYoteiRow dr in yoteiDataTable )
 				{
-					if(dr.SisyutsuYoteiShiharaiKubun == 2)
+					if(dr.SisyutsuYoteiShiharaiKubun == (int)ClsDbAccess.ShiharaiKubun.Bank)
 					{
 						dr.SisyutsuYoteiShiharaiKubun = dr.SisyutsuYoteiBankID * 10 + dr.SisyutsuYoteiShiharaiKubun;
 					}
-					else if(dr.SisyutsuYoteiShiharaiKubun == 3)
+					else if(dr.SisyutsuYoteiShiharaiKubun == (int)ClsDbAccess.ShiharaiKubun.CreditCard)
 					{
 						dr.SisyutsuYoteiShiharaiKubun = dr.SisyutsuYoteiCreditID * 10 + dr.SisyutsuYoteiShiharaiKubun;
 					}
-					else if(dr.SisyutsuYoteiShiharaiKubun == 4)
+					else if(dr.SisyutsuYoteiShiharaiKubun == (int)ClsDbAccess.ShiharaiKubun.ElectronicMoney)
 					{
 						dr.SisyutsuYoteiShiharaiKubun = dr.SisyutsuYoteiEMoneyID * 10 + dr.SisyutsuYoteiShiharaiKubun;
 					}
-					else if(dr.SisyutsuYoteiShiharaiKubun == 5)
+					else if(dr.SisyutsuYoteiShiharaiKubun == (int)ClsDbAccess.ShiharaiKubun.PointCard)
 					{
 						dr.SisyutsuYoteiShiharaiKubun = dr.SisyutsuYoteiPointCardID * 10 + dr.SisyutsuYoteiShiharaiKubun;
 					}

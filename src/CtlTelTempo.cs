@@ -1081,7 +1081,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 // On failure the stored row holding the new number is fetched and
                                 // shown with name, kana and phone so the user can confirm the
                                 // overwrite.
-                                KakeiboDataSet.M_TenpoRow dRow = (KakeiboDataSet.M_TenpoRow)((FrmMain)this.ParentForm).kakeiboDb.SelectTenpoByTel(((KakeiboDataSet.M_TenpoRow)row).TenpoTel);
+                                KakeiboDataSet.M_TenpoRow dRow = ((FrmMain)this.ParentForm).kakeiboDb.SelectTenpoByTel(((KakeiboDataSet.M_TenpoRow)row).TenpoTel);
                                 string[] msgStr = {String.Format("\r\n店舗名\t[{0}]", dRow.TenpoMei),
                                                    String.Format("カナ\t[{0}]", dRow.TenpoKana),
                                                    String.Format("電話番号\t[{0}]", dRow.TenpoTel) };
@@ -1106,7 +1106,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             returnValue = dbCtl.InsertTenpo((KakeiboDataSet.M_TenpoRow)row);
                             if (!returnValue)
                             {
-                                KakeiboDataSet.M_TenpoRow dRow = (KakeiboDataSet.M_TenpoRow)((FrmMain)this.ParentForm).kakeiboDb.SelectTenpoByTel(((KakeiboDataSet.M_TenpoRow)row).TenpoTel);
+                                KakeiboDataSet.M_TenpoRow dRow = ((FrmMain)this.ParentForm).kakeiboDb.SelectTenpoByTel(((KakeiboDataSet.M_TenpoRow)row).TenpoTel);
                                 string[] msgStr = {String.Format("\r\n店舗名\t[{0}]", dRow.TenpoMei),
                                                    String.Format("カナ\t[{0}]", dRow.TenpoKana),
                                                    String.Format("電話番号\t[{0}]", dRow.TenpoTel) };
@@ -1495,7 +1495,7 @@ namespace jp.co.alritor.ocr.ykakeibo
             {
                 if (txtEditTel.TextLength > 0)
                 {
-                    strTel = txtEditTel.Text.ToString();
+                    strTel = txtEditTel.Text;
                     if (
 
                         System.Text.RegularExpressions.Regex.IsMatch(
@@ -1581,8 +1581,8 @@ namespace jp.co.alritor.ocr.ykakeibo
                         // duplicate leaves the grid untouched. A ConstraintException here is
                         // treated as a duplicate phone number.
                         dTable.AddM_TenpoRow(
-                                          this.txtEditTel.Text.ToString()
-                                        , this.txtEditTempo.Text.ToString()
+                                          this.txtEditTel.Text
+                                        , this.txtEditTempo.Text
                                         , ""
                                         , ""
                                         , (int)ClsDbAccess.HensyuCode.Insert
@@ -1632,7 +1632,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 // loaded as 0311112222 is changed to 0399998888, which another
                                 // shop already has. That shop is shown, and on Yes it is deleted
                                 // and the update keyed by 0311112222 runs again.
-                                KakeiboDataSet.M_TenpoRow dRow = (KakeiboDataSet.M_TenpoRow)((FrmMain)this.ParentForm).kakeiboDb.SelectTenpoByTel(((KakeiboDataSet.M_TenpoRow)row).TenpoTel);
+                                KakeiboDataSet.M_TenpoRow dRow = ((FrmMain)this.ParentForm).kakeiboDb.SelectTenpoByTel(((KakeiboDataSet.M_TenpoRow)row).TenpoTel);
                                 string[] msgStr = {String.Format("\r\n店舗名\t[{0}]", dRow.TenpoMei),
                                                    String.Format("電話番号\t[{0}]", dRow.TenpoTel) };
 
@@ -1656,7 +1656,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             returnValue = dbCtl.InsertTenpo((KakeiboDataSet.M_TenpoRow)row);
                             if (!returnValue)
                             {
-                                KakeiboDataSet.M_TenpoRow dRow = (KakeiboDataSet.M_TenpoRow)((FrmMain)this.ParentForm).kakeiboDb.SelectTenpoByTel(((KakeiboDataSet.M_TenpoRow)row).TenpoTel);
+                                KakeiboDataSet.M_TenpoRow dRow = ((FrmMain)this.ParentForm).kakeiboDb.SelectTenpoByTel(((KakeiboDataSet.M_TenpoRow)row).TenpoTel);
 
                                 string[] msgStr = {String.Format("\r\n店舗名\t[{0}]", dRow.TenpoMei),
                                                     String.Format("電話番号\t[{0}]", dRow.TenpoTel) };

@@ -88,12 +88,12 @@ namespace jp.co.alritor.ocr.ykakeibo
             cmbHimoku.SelectedIndex = 0;
 
             ReceiptDate = new DateItem();
-            ReceiptDate.Date = (DateTime)default(DateTime);
+            ReceiptDate.Date = default(DateTime);
             ReceiptDate.Date = DateTime.MinValue.Date;
             monthCalendar1.ResetDateInfo();
 
             DateItem di = new DateItem();
-            di.Date = (DateTime)default(DateTime);
+            di.Date = default(DateTime);
             di.Date = DateTime.Today.Date;
             // The same highlight colour is used in monthCalendar1_DayClick. It marks the chosen
             // day.
@@ -167,12 +167,12 @@ namespace jp.co.alritor.ocr.ykakeibo
             ibuttonOK.Enabled = false;
 
             ReceiptDate = new DateItem();
-            ReceiptDate.Date = (DateTime)default(DateTime);
+            ReceiptDate.Date = default(DateTime);
             ReceiptDate.Date = nowDate.Date;
             monthCalendar1.ResetDateInfo();
 
             DateItem di = new DateItem();
-            di.Date = (DateTime)default(DateTime);
+            di.Date = default(DateTime);
             di.Date = nowDate.Date;
             di.BackColor1 = Color.FromArgb(196, 219, 238);
             monthCalendar1.AddDateInfo(di);
@@ -296,10 +296,9 @@ namespace jp.co.alritor.ocr.ykakeibo
                 {
                     if (txtGoukei.Text == "")
                     {
-                        int iGokei = 0;
                         // An empty total is stored as "0" before the dialog closes. This raises
                         // TextChanged and so check_data.
-                        txtGoukei.Text = iGokei.ToString();
+                        txtGoukei.Text = "0";
                     }
                 }
                 if (bResult)
@@ -549,7 +548,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                 // Clearing all DateInfo first keeps exactly one day highlighted, the chosen one.
                 monthCalendar1.ResetDateInfo();
                 DateItem di = new DateItem();
-                di.Date = (DateTime)default(DateTime);
+                di.Date = default(DateTime);
                 di.Date = DateTime.Parse(e.Date.ToString());
                 di.BackColor1 = Color.FromArgb(196, 219, 238);
                 monthCalendar1.AddDateInfo(di);

@@ -1683,9 +1683,8 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// <param name="sourcePath">コピー元フォルダパス</param>
         private void CopyImageFiles(string destPath, string sourcePath)
         {
-            string fileName = "*.*";
             //　コピー元フォルダのファイルの一覧をコピー先に格納する。
-            string[] files = Directory.GetFiles(sourcePath, fileName);
+            string[] files = Directory.GetFiles(sourcePath, "*.*");
 
             // An empty source copies nothing. A missing source makes GetFiles throw outside the
             // try, so that exception reaches the caller unwrapped.
@@ -1817,7 +1816,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 			if (kakeiboMessage.selectedButton == DialogResult.Yes)
 			{
 				// 未処理の読込みファイルがある場合は削除するか確認する
-				if (this.editting && this.ctlHeader.currentListNo == 0
+				if (this.editting && this.ctlHeader.currentListNo == CtlConst.PAGE_EXPENDITURE
 					&& ((CtlExpenditure)this.PnlSub.Controls[0]).existsScanSnapReadFile())
 				{
 					// No deletes the unprocessed read files, and Cancel abandons the exit. Any
@@ -1928,7 +1927,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 					else
 					{
 						// 未処理の読込みファイルがある場合は削除するか確認する
-						if (this.editting && this.ctlHeader.currentListNo == 0
+						if (this.editting && this.ctlHeader.currentListNo == CtlConst.PAGE_EXPENDITURE
 							&& ((CtlExpenditure)this.PnlSub.Controls[0]).existsScanSnapReadFile())
 						{
 							clsKakeiboMsg confirmMessage = Program.kakeiboMessages.getMessage(this, KakeiboConst.messageID.DELETECONFIRM, KakeiboConst.classID.FRMMAIN, 3, 2);

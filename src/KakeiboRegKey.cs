@@ -124,8 +124,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                 // The catalog message text is replaced with the key and name that failed, so the
                 // shown text names the registry entry.
-                String strMsg = String.Format(cstrMsgRead, strDestKey, strDestName);
-                message.message = strMsg;
+                message.message = String.Format(cstrMsgRead, strDestKey, strDestName);
 
                 // The original exception is kept as the inner cause; callers see only
                 // KakeiboException from these helpers.
@@ -151,8 +150,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     1,
                     new string[0]);
 
-                String strMsg = String.Format(cstrMsgWrite, strDestKey, strDestName);
-                message.message = strMsg;
+                message.message = String.Format(cstrMsgWrite, strDestKey, strDestName);
 
                 throw new KakeiboException(ex, message);
             }

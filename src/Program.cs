@@ -713,7 +713,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         KakeiboRegKey.SetCurrentUserVal(
                             @"SOFTWARE\AlriTor\やさしく家計簿3\Setting",
                             "SSFlg",                                                   // ｽｷｬﾝｽﾅｯﾌﾟ連携フラグ
-                            ((Boolean)m_copyFlg).ToString());
+                            m_copyFlg.ToString());
                     }
 
                     if(mutexOneTime != null)
@@ -1247,7 +1247,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 }
                                 else
                                 {
-                                    if (ret == 0)                           //  PDFが使えたら
+                                    if (ret == NO_ERROR)                           //  PDFが使えたら
                                     {
                                         retNo = retFailed;                  //  もう使える
                                     }
@@ -1275,7 +1275,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                         // Only ret 0 goes on to page extraction. Any other code after a password
                         // was entered is raised as a conversion error that carries the library's
                         // return value.
-                        if (ret == 0)     //  正常：開けた
+                        if (ret == NO_ERROR)     //  正常：開けた
                         {
                             break;  //  パスワード入力ループを抜ける
                         }
@@ -1767,7 +1767,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             }
                             else
                             {
-                                if (ret == 0)                           //  PDFが使えたら
+                                if (ret == NO_ERROR)                           //  PDFが使えたら
                                 {
                                     retNo = retFailed;                  //  もう使える
                                 }
@@ -1795,7 +1795,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                     }
                     else
                     {
-                        if (ret == 0)     //  正常：開けた
+                        if (ret == NO_ERROR)     //  正常：開けた
                         {
                             break;  //  パスワード入力ループを抜ける
                         }

@@ -78,8 +78,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
 			}
 			catch (Exception ex) {
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.FILEREADERROR, KakeiboConst.classID.CSVDATA, (int)MethodNo.csvRead);
-				string message = string.Format(cstrMsgRead, fileName);
-				msg.message = message;
+				msg.message = string.Format(cstrMsgRead, fileName);
 				throw new KakeiboException(ex, msg);
 			}
 			finally {
@@ -122,8 +121,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
 			}
 			catch (Exception ex) {
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.FILEWRITEERROR, KakeiboConst.classID.CSVDATA, (int)MethodNo.csvWrite);
-				string message = string.Format(cstrMsgWrite, fileName);
-				msg.message = message;
+				msg.message = string.Format(cstrMsgWrite, fileName);
 				throw new KakeiboException(ex, msg);
 			}
 			finally {
@@ -237,8 +235,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
 				// Other errors, such as one raised while parsing rows, get the receipt-level read
 				// message.
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.FILEREADERROR, KakeiboConst.classID.RECEIPTDATA, (int)MethodNo.ReadFile);
-				string message = string.Format(cstrMsgRead, fileName);
-				msg.message = message;
+				msg.message = string.Format(cstrMsgRead, fileName);
 				throw new KakeiboException(ex, msg);
 			}
 		}
@@ -257,8 +254,7 @@ namespace jp.co.alritor.ocr.ykakeibo {
 			}
 			catch (Exception ex) {
 				clsKakeiboMsg msg = Program.kakeiboMessages.getMessage(KakeiboConst.messageID.FILEWRITEERROR, KakeiboConst.classID.RECEIPTDATA, (int)MethodNo.WriteFile);
-				string message = string.Format(cstrMsgWrite, fileName);
-				msg.message = message;
+				msg.message = string.Format(cstrMsgWrite, fileName);
 				throw new KakeiboException(ex, msg);
 			}
 		}
