@@ -502,16 +502,16 @@ namespace jp.co.alritor.ocr.ykakeibo
                             wSql = wSql.Replace("@SisyutsuSyosaiID", Convert.ToString(dr.SisyutsuSyosaiID));
                         }
 
-                        int strID;
+                        int sisyutsuID;
                         // The parent ID comes from the table filled by the T_Sisyutsu methods, so
                         // parents must be saved before their details. If the temporary ID is not
                         // found, the row's own SisyutsuID is used.
-                        if (!sisyutsuIDTable.TryGetValue(dr.SisyutsuZanteiID, out strID))
+                        if (!sisyutsuIDTable.TryGetValue(dr.SisyutsuZanteiID, out sisyutsuID))
                         {
-                            strID = dr.SisyutsuID;
+                            sisyutsuID = dr.SisyutsuID;
                         }
 
-                        oleParams.Add(new ClsOleDbParam("@SisyutsuID", OleDbType.Integer, strID));
+                        oleParams.Add(new ClsOleDbParam("@SisyutsuID", OleDbType.Integer, sisyutsuID));
                         oleParams.Add(new ClsOleDbParam("@SisyutsuSyosaiHinmei", OleDbType.VarWChar, dr.IsSisyutsuSyosaiHinmeiNull() ? (object)DBNull.Value : dr.SisyutsuSyosaiHinmei));
                         // Unit price, quantity and entry date are written into the SQL text, as
                         // values or NULL. The remaining parameters must stay in SQL order:
