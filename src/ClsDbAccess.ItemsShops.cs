@@ -50,11 +50,10 @@ namespace jp.co.alritor.ocr.ykakeibo
                 throw new KakeiboException(e, Msg);
             }
 
-            // This indexing sits after the try block. When no item has this name, reading Rows[0]
-            // of the empty table throws, and that exception reaches the caller unconverted. If the
-            // name exists under several categories, only the first row is returned, and with no
-            // ORDER BY which row comes first is not fixed.
-            return (KakeiboDataSet.M_HinmeiRow)sqlDs.M_Hinmei.Rows[0];
+            // When no item has this name, null is returned. If the name exists under several
+            // categories, only the first row is returned, and with no ORDER BY which row comes
+            // first is not fixed.
+            return sqlDs.M_Hinmei.Rows.Count > 0 ? (KakeiboDataSet.M_HinmeiRow)sqlDs.M_Hinmei.Rows[0] : null;
         }
 
         /// <summary>
@@ -502,9 +501,8 @@ namespace jp.co.alritor.ocr.ykakeibo
                 throw new KakeiboException(e, Msg);
             }
 
-            // As in SelectHinmeiByHinmei, an empty result makes this indexing throw outside the
-            // try block.
-            return (KakeiboDataSet.M_TenpoRow)sqlDs.M_Tenpo.Rows[0];
+            // As in SelectHinmeiByHinmei, an empty result returns null.
+            return sqlDs.M_Tenpo.Rows.Count > 0 ? (KakeiboDataSet.M_TenpoRow)sqlDs.M_Tenpo.Rows[0] : null;
         }
 
         /// <summary>

@@ -64,10 +64,8 @@ namespace jp.co.alritor.ocr.ykakeibo
 
             #endregion
 
-            // Rows[0] is read outside the try, so when no item matches the name the
-            // IndexOutOfRangeException escapes raw rather than as a KakeiboException. Callers
-            // doing the primary-key check must be ready for that exception on a free name.
-            return (KakeiboDataSet.M_HinmeiRow)dataset.M_Hinmei.Rows[0];
+            // When no item matches the name, null is returned: the name is free.
+            return dataset.M_Hinmei.Rows.Count > 0 ? (KakeiboDataSet.M_HinmeiRow)dataset.M_Hinmei.Rows[0] : null;
         }
 
         /// <summary>
@@ -611,10 +609,9 @@ namespace jp.co.alritor.ocr.ykakeibo
 
             #endregion
 
-            // Rows[0] sits outside the try, so an unknown phone number raises
-            // IndexOutOfRangeException to the caller instead of a KakeiboException. If the pattern
-            // matches several shops, only the first returned row is used.
-            return (KakeiboDataSet.M_TenpoRow)dataset.M_Tenpo.Rows[0];
+            // An unknown phone number returns null. If the pattern matches several shops, only
+            // the first returned row is used.
+            return dataset.M_Tenpo.Rows.Count > 0 ? (KakeiboDataSet.M_TenpoRow)dataset.M_Tenpo.Rows[0] : null;
         }
 
         /// <summary>
