@@ -635,7 +635,8 @@ namespace jp.co.alritor.ocr.ykakeibo
                 }
 
                 //登録更新
-                UpdateDataBaseTenpo();
+                // A declined overwrite keeps the list as edited, so nothing unsaved is lost.
+                if (!UpdateDataBaseTenpo()) { return; }
 
                 //元の情報に戻る
                 ((FrmMain)this.ParentForm).clearEditting();
@@ -1056,7 +1057,8 @@ namespace jp.co.alritor.ocr.ykakeibo
         /// <summary>
         /// 店舗の情報更新処理
         /// </summary>
-        private void UpdateDataBaseTenpo()
+        /// <returns>false when an overwrite was declined</returns>
+        private bool UpdateDataBaseTenpo()
         {
             try
             {
@@ -1091,7 +1093,7 @@ namespace jp.co.alritor.ocr.ykakeibo
 
                                 // Declining ends the whole save. Rows handled earlier in the loop
                                 // stay written.
-                                if (msgObj.selectedButton != DialogResult.Yes) { return; }
+                                if (msgObj.selectedButton != DialogResult.Yes) { return false; }
 
                                 //上書きして更新する
                                 returnValue = ((FrmMain)this.ParentForm).kakeiboDb.DeleteTenpo(dRow.TenpoTel);
@@ -1114,7 +1116,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                                 clsKakeiboMsg msgObj;
                                 msgObj = Program.kakeiboMessages.getMessage(this, KakeiboConst.messageID.TENPOCHOFUKU, KakeiboConst.classID.CTLREGISTRATION, (int)MethordNo.UpdateDataBaseTenpo, 2, msgStr);
 
-                                if (msgObj.selectedButton != DialogResult.Yes) { return; }
+                                if (msgObj.selectedButton != DialogResult.Yes) { return false; }
 
                                 //上書きして更新する
                                 returnValue = ((FrmMain)this.ParentForm).kakeiboDb.DeleteTenpo(dRow.TenpoTel);
@@ -1133,6 +1135,7 @@ namespace jp.co.alritor.ocr.ykakeibo
                             break;
                     }
                 }
+                return true;
             }
             catch (KakeiboException k)
             {
