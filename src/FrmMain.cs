@@ -710,14 +710,15 @@ namespace jp.co.alritor.ocr.ykakeibo
 						String newName = srcName + ".err";
 						try
 						{
-							// 既に付番されているものがあったら直接削除する
+							// 既に退避されているものがあったら上書きする
 							File.Move(srcName, newName);
 						}
 						catch(System.Exception)
 						{
-							// Move fails when an .err file already exists, and the file is then
-							// deleted instead. Either way the book folder no longer holds
-							// ykakeibo.mdb, so the next start takes the creation path above.
+							// Move fails when an .err file already exists, and the file then
+							// takes the older one's place. Either way the book folder no longer
+							// holds ykakeibo.mdb, so the next start takes the creation path above.
+							File.Copy(srcName, newName, true);
 							File.Delete(srcName);
 						}
 						// カレントの家計簿設定をクリアする
@@ -2386,9 +2387,9 @@ namespace jp.co.alritor.ocr.ykakeibo
 			// 修復前のファイルを退避する
 			try
 			{
-				// The current file is kept as .abk. When there is none, the error is ignored and
-				// the restore continues.
-				File.Move(dbFilePath, savedFilePath);
+				// The current file is kept as .abk, over one left by an earlier restore. When there
+				// is none, the error is ignored and the restore continues.
+				File.Copy(dbFilePath, savedFilePath, true);
 			}
 			catch (Exception)
 			{
@@ -2400,8 +2401,8 @@ namespace jp.co.alritor.ocr.ykakeibo
 			}
 			catch (Exception)
 			{
-				// If the copy fails, the open book is reconnected. The .abk file is not moved
-				// back.
+				// If the copy fails, the open book is reconnected. Its file was only copied to
+				// .abk, so it is still in place.
 				if (currentDb != null && currentDb.Equals(dataName))
 				{
 					ChangeConnectDB((string)currentDb);
@@ -2418,17 +2419,13 @@ namespace jp.co.alritor.ocr.ykakeibo
 			if (m_sgRow.SGVersion.CompareTo(this.dbVersion) < 0)
 			{
 				Program.kakeiboMessages.getMessage(this, KakeiboConst.messageID.DBVERSIONINVALID2, KakeiboConst.classID.FRMMAIN, 12, 5);
-				// An older backup is undone by copying .abk back only when the target was the open
-				// book.
-				if (currentDb != null && currentDb.Equals(dataName))
+				// An older backup is undone by copying .abk back.
+				try
 				{
-					try
-					{
-						File.Copy(savedFilePath, dbFilePath, true);
-					}
-					catch (Exception)
-					{
-					}
+					File.Copy(savedFilePath, dbFilePath, true);
+				}
+				catch (Exception)
+				{
 				}
 				ChangeConnectDB((string)currentDb);
 				this.Cursor = Cursors.Default;

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using jp.co.alritor.ocr.ykakeibo;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Kakeibo.Tests
@@ -30,6 +31,21 @@ namespace Kakeibo.Tests
                         Assert.True(w.Page != null && w.Page.GetType() == pages[i], "page " + i + ": " + w.Dialogs.All);
                     }
                     Assert.True(w.Dialogs.Seen.Count == 0 && w.Dialogs.Errors.Count == 0, w.Dialogs.All);
+
+                    // a book that can't be read is set aside, over an earlier .err, and the start goes on without a book
+                    string mdb = Path.Combine(w.BookFolder, "ykakeibo.mdb");
+                    w.Form.kakeiboDb.Dispose();
+                    File.WriteAllText(mdb, "not a database");
+                    File.WriteAllText(mdb + ".err", "set aside before");
+                    Registry.SetValue(TestApp.SettingKey, "CurrentDB", w.Form.currentDBName);
+                    using (FrmMain next = new FrmMain())
+                    {
+                        next.Show();
+                        TestApp.Pump(300);
+                        Assert.Null(next.currentDBName);
+                    }
+                    Assert.False(File.Exists(mdb));
+                    Assert.Equal("not a database", File.ReadAllText(mdb + ".err"));
                 }
             });
         }

@@ -285,6 +285,7 @@ namespace Kakeibo.Tests
             TestApp.Run(() =>
             {
                 string book = null;
+                string other = null;
                 try
                 {
                     using (MainWindow w = new MainWindow())
@@ -294,9 +295,9 @@ namespace Kakeibo.Tests
                         Directory.CreateDirectory(Path.GetDirectoryName(backup));
                         File.Copy(Path.Combine(w.BookFolder, "ykakeibo.mdb"), backup);
                         Sql(backup, "UPDATE M_KihonSettei SET KihonSetteiImageSave = 7; UPDATE M_SG SET SGVersion = '2.0.0'");
-                        // the folder dialog opens on the book's backup folder: OK (twice at most), then 修復 Yes
+                        // the folder dialog opens on the book's backup folder: OK (once a restore, five at most), then 修復 Yes
                         int folders = 0;
-                        w.Dialogs.Answer = (form, text) => text == "DialogForm" ? (++folders <= 2 ? DialogResult.OK : DialogResult.Cancel) : DialogResult.Yes;
+                        w.Dialogs.Answer = (form, text) => text == "DialogForm" ? (++folders <= 5 ? DialogResult.OK : DialogResult.Cancel) : DialogResult.Yes;
                         ToolStripMenuItem restore = (ToolStripMenuItem)TestApp.Field(w.Form, "ToolStripMenuItemRestore");
 
                         restore.PerformClick();
@@ -310,12 +311,46 @@ namespace Kakeibo.Tests
                         Assert.True(seen.SequenceEqual(new[] { "DialogForm", "選択された家計簿を修復します。よろしいですか？",
                             "家計簿のバージョンが違います。この家計簿は使用できません。",
                             "DialogForm", "選択された家計簿を修復します。よろしいですか？", "家計簿の修復が終了しました。" }), w.Dialogs.All);
+
+                        // an older backup again, after the book changed: the book stays as it is now
+                        string mdb = Path.Combine(w.BookFolder, "ykakeibo.mdb");
+                        Sql(mdb, "UPDATE M_KihonSettei SET KihonSetteiImageSave = 5");
+                        Sql(backup, "UPDATE M_SG SET SGVersion = '2.0.0'");
+                        restore.PerformClick();
+                        Assert.Equal(5, w.Form.kakeiboDb.SelectKihonSettei().KihonSetteiImageSave);
+
+                        // an older backup of a book that isn't open (the dialog opens on the folder named
+                        // by currentDBName): that book stays as it is too
+                        other = book + "2";
+                        string otherMdb = Path.Combine(TestApp.BooksRoot, other, "ykakeibo.mdb");
+                        Directory.CreateDirectory(Path.Combine(TestApp.BooksRoot, other, "receiptImg"));
+                        File.Copy(mdb, otherMdb);
+                        Directory.CreateDirectory(Path.Combine(BackupRoot, other));
+                        File.Copy(backup, Path.Combine(BackupRoot, other, "ykakeibo.mdb"));
+                        w.Form.currentDBName = other;
+                        restore.PerformClick();
+                        Assert.Equal(5L, Sql(otherMdb, "SELECT KihonSetteiImageSave FROM M_KihonSettei"));
+                        Assert.Equal(book, w.Form.currentDBName);
+
+                        // a backup that can't be read: the book keeps its database
+                        Sql(backup, "UPDATE M_SG SET SGVersion = '3.0.0'");
+                        using (new FileStream(backup, FileMode.Open, FileAccess.Read, FileShare.None))
+                        {
+                            restore.PerformClick();
+                        }
+                        Assert.StartsWith("家計簿の修復に失敗しました。", w.Dialogs.Seen[w.Dialogs.Seen.Count - 1]);
+                        Assert.Equal(5, w.Form.kakeiboDb.SelectKihonSettei().KihonSetteiImageSave);
                         Assert.Empty(w.Dialogs.Errors);
                     }
                 }
                 finally
                 {
                     RemoveBackup(book);
+                    RemoveBackup(other);
+                    if (other != null && Directory.Exists(Path.Combine(TestApp.BooksRoot, other)))
+                    {
+                        Directory.Delete(Path.Combine(TestApp.BooksRoot, other), true);
+                    }
                 }
             });
         }
